@@ -1,0 +1,284 @@
+using System;
+using System.Xml;
+using System.Xml.Schema;
+using System.Data;
+
+namespace GestoreSolriVikDoc
+{
+    class clsFatturaXMLValidazione
+    {
+        public static DataTable TableErrori = new DataTable("ErroriValidazione");
+
+        public string[] s_validazione;
+
+        public static bool Validate(
+            ref String ErroriValidazione,
+            String xmlFile,
+            String xsdFile)
+        {
+            ErroriValidazione = "";
+
+            bool esito = false;
+
+            // TableErrori is static and shared by every call, so it is emptied first to keep only
+            // this run's errors. Its columns are built only on the first call and kept afterwards.
+            TableErrori.Clear();
+
+            if (TableErrori.Columns.Count == 0)
+            {
+                TableErrori.Columns.Add("Sorgente", typeof(string));
+                TableErrori.Columns.Add("TipoErrore", typeof(string));
+                TableErrori.Columns.Add("LineaXml", typeof(string));
+                TableErrori.Columns.Add("Messaggio", typeof(string));
+                TableErrori.Columns.Add("FrammetoXml", typeof(string));
+            }
+
+            XmlReaderSettings settings = new XmlReaderSettings();
+
+
+            settings.Schemas.Add(null, xsdFile);
+            settings.ValidationType = ValidationType.Schema;
+
+            XmlReader reader = XmlReader.Create(xmlFile, settings);
+            // Schema problems reported during Read go to this handler and become rows. If no
+            // handler is in force, validation errors surface as exceptions, which the catch blocks
+            // below record instead.
+            settings.ValidationEventHandler += new System.Xml.Schema.ValidationEventHandler(settings_ValidationEventHandler);
+          
+
+            try
+            {
+                // Reading the whole file is what drives the schema check. The element and
+                // attribute values copied below stay in a local array and are never stored.
+                while (reader.Read())
+                {
+                    switch (reader.NodeType) 
+                    {
+                        case XmlNodeType.Element:
+                            int cont = reader.Depth;
+
+                            string[] errori = new string[5] { string.Empty, string.Empty, string.Empty, string.Empty,string.Empty };
+
+                            errori[0] = reader.Name;
+                            errori[1] = "Elemento";
+                            errori[2] = cont.ToString();
+                            errori[4] = reader.Value;
+                            
+                            errori[1] = "Attributo";
+
+                            cont = cont + 1;
+                            errori[2] = cont.ToString();
+                          
+                            if (reader.HasAttributes)
+                            {
+                                while (reader.MoveToNextAttribute()) 
+                                {
+                                    errori[0] = reader.Name;
+                                    errori[4] = reader.Value;
+
+                                }
+                            }
+
+                            break;
+
+                        case XmlNodeType.Text:
+                            break;
+
+                    }//fine swictch
+
+                }//fine while+
+
+                reader.Close();
+            }
+            catch (System.Xml.Schema.XmlSchemaValidationException exp)
+            {
+                string frammento_errore_xml = "";
+
+                // The line reported by the exception is used to cut out the surrounding text of
+                // the file and show it next to the message.
+                frammento_errore_xml = DecodificaRiga(xmlFile, (int)exp.LineNumber);
+
+                if (frammento_errore_xml != "")
+                {
+                    frammento_errore_xml = "PROBLEMA NELLA RIGA SEGUENTE-> \n \n INIZIO ERRORE--> \n" + frammento_errore_xml;
+                }
+           
+                ScriviErrore(ref TableErrori, exp.Source,"XmlSchemaValidationException", exp.LineNumber.ToString(), exp.Message, frammento_errore_xml);
+            }
+            catch (System.Xml.Schema.XmlSchemaInferenceException exp1)
+            {
+                string frammento_errore_xml = "";
+                
+                frammento_errore_xml = DecodificaRiga(xmlFile, (int)exp1.LineNumber);
+
+                if (frammento_errore_xml != "")
+                {
+                    frammento_errore_xml = "PROBLEMA NELLA RIGA SEGUENTE-> \n \n INIZIO ERRORE--> \n" + frammento_errore_xml;
+                }
+
+                ScriviErrore(ref TableErrori, exp1.Source, "XmlSchemaValidationException", exp1.LineNumber.ToString(), exp1.Message, frammento_errore_xml);
+
+            }
+            catch (System.Xml.Schema.XmlSchemaException exp2)
+            {
+                string frammento_errore_xml = "";
+
+                frammento_errore_xml = DecodificaRiga(xmlFile, (int)exp2.LineNumber);
+
+                if (frammento_errore_xml != "")
+                {
+                    frammento_errore_xml = "PROBLEMA NELLA RIGA SEGUENTE-> \n \n INIZIO ERRORE--> \n" + frammento_errore_xml;
+                }
+
+                ScriviErrore(ref TableErrori, exp2.Source, "XmlSchemaException", exp2.LineNumber.ToString(), exp2.Message, frammento_errore_xml);
+            }
+            catch (System.Xml.XmlException exp3)
+            {
+                string frammento_errore_xml = "";
+
+                frammento_errore_xml = DecodificaRiga(xmlFile, (int)exp3.LineNumber);
+
+                if (frammento_errore_xml != "")
+                {
+                    frammento_errore_xml = "PROBLEMA NELLA RIGA SEGUENTE-> \n \n INIZIO ERRORE--> \n" + frammento_errore_xml;
+                }
+               
+                ScriviErrore(ref TableErrori, exp3.Source, "XmlSchemaValidationException", exp3.LineNumber.ToString(), exp3.Message, frammento_errore_xml);
+            }
+            catch (System.Exception exp4)
+            {
+                // Any other failure, such as an unreadable file, is recorded without a line number
+                // or fragment.
+                ScriviErrore(ref TableErrori, string.Empty, "Exception", "", exp4.Message, string.Empty);
+            }
+
+            // The readable report is built from every row collected, whether it came from the
+            // handler or from a catch.
+            ErroriValidazione = ControlloValidazione(ref TableErrori);
+            
+            // Once this point is reached the method returns true whatever was found. The outcome
+            // is carried by the text in ErroriValidazione.
+            esito = true;
+
+
+            return esito;
+
+        }
+
+        public static DataTable ScriviErrore(
+       ref DataTable Tabella,
+       string Sorgente,
+       string TipoErrore,
+       string LineaXml,
+       string Messaggio,
+        string FrammetoXml)
+        {
+
+
+            DataRow rwTable = Tabella.NewRow();
+
+
+
+            rwTable["Sorgente"] = Sorgente;
+            rwTable["TipoErrore"] = TipoErrore;
+            rwTable["LineaXml"] = LineaXml;
+            rwTable["Messaggio"] = Messaggio;
+            rwTable["FrammetoXml"] = FrammetoXml;
+           
+
+            Tabella.Rows.Add(rwTable);
+
+            return Tabella;
+        }
+
+        /// <summary>
+        /// The error line comes first, then the lines just before it. For linea_errore 12 the start
+        /// is 7, so the array indexes 7 to 11 are appended, which are lines 8 to 12 counting from
+        /// 1.
+        /// </summary>
+        public static string DecodificaRiga(string PathFile, int linea_errore)
+        {
+            string strRet = "";
+
+            string riga = "";
+            int riga_errore_inizio = linea_errore - 5;
+
+            // A start below zero is moved to 1. For linea_errore 3, indexes 1 and 2 are read. For
+            // linea_errore 5 the start stays 0.
+            if (riga_errore_inizio < 0)
+            {
+                riga_errore_inizio = 1;
+            }
+
+            string[] strLines = System.IO.File.ReadAllLines(PathFile);
+
+            for (int i = riga_errore_inizio; i < linea_errore; i++) 
+            {
+                riga = riga + " \n " + strLines[i];
+            }
+            strRet = strLines[linea_errore - 1] + " \n " + " \n <--FINE ERRORE \n " + " \n NEL FRAMMENTO ->" + riga;
+           
+            return strRet;
+        }
+       
+        static void settings_ValidationEventHandler(object sender, ValidationEventArgs e)
+        {
+            // Warnings and errors both become rows here, with the severity used as the error type.
+            ScriviErrore(ref TableErrori, string.Empty, e.Severity.ToString(), "", e.Message, string.Empty);
+        }
+        
+        private static string ControlloValidazione(ref DataTable TableErrori)
+        {
+
+            string strRet = "";
+
+            string strValore = "";
+            string strNomeColonne = "";
+
+            int cont = 0;
+
+            try 
+            {
+                foreach (DataRow dr in TableErrori.Rows)
+                {
+                    foreach (DataColumn dc in TableErrori.Columns)
+                    {
+                        strValore = dr[dc].ToString();
+                        strNomeColonne = dc.ColumnName;
+
+                        // The number is increased only on the Messaggio column, so each row adds
+                        // one "ERRORE NR." heading. The fragment follows it because FrammetoXml is
+                        // added after Messaggio.
+                        if (strNomeColonne.Equals("Messaggio"))
+                        {
+                            cont = cont + 1;
+
+                            // Trim drops the leading line breaks, so the report does not start
+                            // with blank lines.
+                            strRet = strRet.Trim() + "\n \n \n ERRORE NR." + cont.ToString() +" \n \n \n" + strValore; 
+  
+                        }
+
+                        if (strNomeColonne.Equals("FrammetoXml"))
+                        {
+                            strRet = strRet.Trim() + "\n " + strValore;
+                        }                      
+                    }
+                }
+
+                // An empty report means no rows were recorded. In that case the user is shown a
+                // success note pointing to the online checker.
+                if (strRet.Equals(""))
+                {
+                    String regexAgeDDMMYY = "http://sdi.fatturapa.gov.it/SdI2FatturaPAWeb/AccediAlServizioAction.do?pagina=controlla_fattura";
+                    strRet = "Validazione non ha riscontrato problemi \n \n se dopo il reinvio si ha il medesimo problema eseguite la validazione sul sito \n \n " + regexAgeDDMMYY;
+                }
+            }
+            catch (Exception exp)
+            {
+            }
+
+           return strRet;
+        }// fine private static string ControlloValidazione
+    }
+}

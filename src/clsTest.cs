@@ -1,0 +1,265 @@
+using System;
+using System.Text;
+using System.Data;
+using System.Xml;
+using System.Linq;
+using Ghostscript.NET.Rasterizer;
+using GestoreSolriVikDoc.CA3EndpointService;
+using System.Drawing.Imaging;
+using System.Collections.Generic;
+using System.IO;
+using System.IO.Compression;
+
+namespace GestoreSolriVikDoc
+{
+    class clsTest
+    {
+
+
+        /// <summary>
+        /// Checks the extension derived from a name with several dots; the result is only computed
+        /// and a blank string is returned.
+        /// </summary>
+        public static string provaRicavoEstensione()
+        {
+            string xxxx = "HEBN1000054265500362.411910620640.pdf";
+            
+            string ess = clsModulo.getEstensioneDaNome( xxxx);
+
+            return " ";
+        }
+
+        /// <summary>
+        /// Embeds the file at pathAllegato as Base64 in the invoice XML at PathXML and always
+        /// returns an empty string.
+        /// </summary>
+        public static string allega_file_TO_xml(string pathAllegato, string PathXML)
+        {
+
+            string fileBase64 = clsModulo.ConvertiFileStringaBase64(pathAllegato);
+
+
+            // A null or empty conversion result leaves the XML file untouched.
+            if (fileBase64 != null && fileBase64 != "")
+            {
+
+                XmlDocument doc = new XmlDocument();
+                doc.Load(PathXML);
+                foreach (XmlNode node in doc.SelectNodes("//FatturaElettronicaBody/Allegati"))
+                {
+
+                    foreach (XmlElement elem in node.OfType<XmlElement>())
+                    {
+
+                        // Every Attachment element under every Allegati block in the file receives
+                        // the same Base64 content.
+                        if (elem.Name.Equals("Attachment"))
+                            elem.InnerText = fileBase64;
+                    }
+
+
+                }
+                // The XML is overwritten in place.
+                doc.Save(PathXML);
+            }
+
+            return "";
+
+        }
+        public static string XMLT_TO_HTML_CON_SPLIT_FATTURA(string numero_fattura)
+        {
+
+            // The body kept is always the one numbered FAT464352_02, whatever value the caller
+            // passes in.
+            numero_fattura = "FAT464352_02" ;
+
+            FileStream fs = File.OpenRead(@"C:\temp\pippo.XML");
+            // The buffer is sized to the whole file and filled with a single Read call.
+            byte[] filebytesIstanza = new byte[fs.Length];
+            fs.Read(filebytesIstanza, 0, filebytesIstanza.Length);
+            fs.Close();
+            XmlDocument Exml = clsModulo.getXmlDoc(filebytesIstanza);
+            XmlNode root = Exml.DocumentElement;
+
+           
+
+            // Each FatturaElettronicaBody is checked through
+            // DatiGenerali/DatiGeneraliDocumento/Numero.
+            foreach (XmlNode node in root.SelectNodes("//FatturaElettronicaBody"))
+            {
+                string vv = "";
+                foreach (XmlElement elem in node.OfType<XmlElement>())
+                {
+
+
+                    if (elem.Name.Equals("DatiGenerali"))
+                    {
+
+                        foreach (XmlElement elem2 in elem.OfType<XmlElement>())
+                        {
+
+                            if (elem2.Name.Equals("DatiGeneraliDocumento"))
+                            {
+                                foreach (XmlElement elem3 in elem2.OfType<XmlElement>())
+                                {
+                                    if (elem3.Name.Equals("Numero"))
+                                    {
+                                        vv = elem3.InnerText;
+                                        if (!vv.Equals(numero_fattura))
+                                        {
+                                            XmlNode parentXmlNode = node.ParentNode;
+
+                                            // Any body whose invoice number differs from the
+                                            // target is detached from its parent, so only the
+                                            // matching body reaches the XSLT transform.
+                                            parentXmlNode.RemoveChild(node);
+                                        }
+                                    }
+                                }
+                            }
+                        }
+                    }
+                }
+            }
+
+
+            // The filtered document is written as indented UTF-8 to the path that the transform
+            // below reads.
+            XmlTextWriter wr = new XmlTextWriter(@"C:\temp\pippo_2.xml", Encoding.UTF8);
+            wr.Formatting = Formatting.Indented;
+            Exml.Save(wr);
+            wr.Close();
+
+            clsModulo.TrasformaXML_XSLT_TO_HTML(
+                    "xxxx",
+                "C:\\temp\\pippo_2.XML",
+                @"C:\temp\FATTURA.XSLT",
+                @"C:\temp\prova_3.html");
+
+            return "";
+
+
+
+        }
+
+
+        /// <summary>
+        /// Loads one sample invoice file, extracts its detail tables and inserts passive-invoice
+        /// rows into the legacy table.
+        /// </summary>
+        public static string testxml()
+        {
+
+            string DATA_PROT = "";
+            string PRO_FAT = "";
+            string fornitore_avvoltoio = "";
+            string partita_iva_fornitore = "";
+            string codice_fiscale_fornitore = "";
+            string anno_lotto = "";
+            string pubb_consip = "";
+            string tipo_fornitura = "";
+            string nome_file_portale_fattura = "";
+            decimal totale_documento = 0;
+            string data_protocollo_fattura = "";
+            string data_sospensione_fattura = "";
+            string data_riattivazione_fattura = "";
+            string data_protocollo_nota_variazione = "";
+            string pro_prog_nota_variazione = "";
+
+
+
+
+            string ditta = "xxxxxxxxxx";
+
+
+            Dictionary<string, DataTable> dizionarioDT = new Dictionary<string, DataTable>();
+
+
+
+            // k takes the values 1 and 2, so two rows are inserted, with anno_lotto "1" and then
+            // "2".
+            for (int k=1;k<3;k++)
+            {
+
+                DATA_PROT = "20181218" ;
+
+                // PRO_FAT is assigned only on the first pass; the second pass reuses the same
+                // invoice number.
+                if(k.Equals(1))
+                    PRO_FAT = "FAT464344_01";
+
+                fornitore_avvoltoio = "FORZA ROMA";
+                partita_iva_fornitore = "12345678901";
+                codice_fiscale_fornitore = "TSTTSTXXXXXX";
+                anno_lotto = k.ToString();
+                pubb_consip = "20180101";
+                tipo_fornitura = "DaConservare";
+                nome_file_portale_fattura = "TEST.XML" ;
+                totale_documento = 1000 ;
+                data_protocollo_fattura = "20180101";
+                data_sospensione_fattura = "" ;
+                data_riattivazione_fattura = "20180101";
+                pro_prog_nota_variazione = "" ;
+
+
+
+                // The shared static ditta is set before the detail extraction and insert, which
+                // may read it.
+                clsModulo.ditta = "XFAT";
+
+
+
+
+                FileStream fs = File.OpenRead(@"C:\temp\TEST.XML");
+                byte[] filebytesIstanza = new byte[fs.Length];
+                fs.Read(filebytesIstanza, 0, filebytesIstanza.Length);
+                fs.Close();
+
+
+                XmlDocument Exml = clsModulo.getXmlDoc(filebytesIstanza);
+
+                // If the document cannot be loaded, dizionarioDT keeps its previous contents: an
+                // empty dictionary on the first pass, or the first pass's tables on the second.
+                if (Exml != null)
+                {
+
+
+                    dizionarioDT = clsFatturaXml.DettagliFatturaXML(
+                            Exml,
+                            ditta,
+                            anno_lotto,
+                            pubb_consip,
+                            PRO_FAT,
+                            DATA_PROT);
+
+                }
+
+                clsAS400.Inserisci_FatturaPassiva_TSTPF00F(
+                            ditta,
+                            anno_lotto,
+                            pubb_consip,
+                            DATA_PROT,
+                            PRO_FAT,
+                            fornitore_avvoltoio,
+                        partita_iva_fornitore,
+                        codice_fiscale_fornitore,
+                        tipo_fornitura,
+                        nome_file_portale_fattura,
+                        totale_documento,
+                        data_protocollo_fattura,
+                        data_sospensione_fattura,
+                        data_riattivazione_fattura,
+                        data_protocollo_nota_variazione,
+                        pro_prog_nota_variazione, dizionarioDT);
+
+            }
+
+            return "";
+
+
+
+        }
+
+    }
+
+}
