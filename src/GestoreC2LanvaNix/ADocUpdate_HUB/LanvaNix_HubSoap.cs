@@ -1,4 +1,5 @@
-namespace GestoreC2LanvaNix.ADocUpdate_HUB {
+namespace GestoreSolriVikDoc.ADocUpdate_HUB {
+    using GestoreC2LanvaNix = global::GestoreSolriVikDoc;
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
