@@ -120,7 +120,8 @@ namespace GestoreSolriVikDoc.ADocUpdate_HUB {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        [System.Xml.Serialization.XmlArrayAttribute(Order=1)]
+        [System.Xml.Serialization.XmlArrayItemAttribute(IsNullable=false)]
         public string[] Address {
             get {
                 return this.addressField;
@@ -249,7 +250,8 @@ namespace GestoreSolriVikDoc.ADocUpdate_HUB {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        [System.Xml.Serialization.XmlArrayAttribute(Order=1)]
+        [System.Xml.Serialization.XmlArrayItemAttribute(IsNullable=false)]
         public string[] ResultMessage {
             get {
                 return this.resultMessageField;
@@ -623,7 +625,8 @@ namespace GestoreSolriVikDoc.ADocUpdate_HUB {
         
         private ElectronicInvoiceOutcome[] electronicInvoiceOutcomesField;
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        [System.Xml.Serialization.XmlArrayAttribute(Order=0)]
+        [System.Xml.Serialization.XmlArrayItemAttribute(IsNullable=false)]
         public ElectronicInvoiceOutcome[] ElectronicInvoiceOutcomes {
             get {
                 return this.electronicInvoiceOutcomesField;
@@ -779,7 +782,8 @@ namespace GestoreSolriVikDoc.ADocUpdate_HUB {
         
         private ElectronicInvoice[] electronicInvoicesField;
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        [System.Xml.Serialization.XmlArrayAttribute(Order=0)]
+        [System.Xml.Serialization.XmlArrayItemAttribute(IsNullable=false)]
         public ElectronicInvoice[] ElectronicInvoices {
             get {
                 return this.electronicInvoicesField;
@@ -881,7 +885,8 @@ namespace GestoreSolriVikDoc.ADocUpdate_HUB {
         
         private ElectronicInvoiceStateCountersAllData[] resultsField;
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        [System.Xml.Serialization.XmlArrayAttribute(Order=0)]
+        [System.Xml.Serialization.XmlArrayItemAttribute(IsNullable=false)]
         public ElectronicInvoiceStateCountersAllData[] Results {
             get {
                 return this.resultsField;
