@@ -4,7 +4,6 @@ using System.Data;
 using System.Xml;
 using System.Linq;
 using Ghostscript.NET.Rasterizer;
-using GestoreSolriVikDoc.CA3EndpointService;
 using System.Drawing.Imaging;
 using System.Collections.Generic;
 using System.IO;

@@ -1,0 +1,111 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Data.Odbc;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+
+namespace GestoreSolriVikDoc.Tests
+{
+    // What the tests share: the PostgreSQL schema that stands for the AS400 library, the folders of the
+    // stand-ins started by tests/run, and a run of frmMain as the ERP starts it, whose dialogs the test answers.
+    internal static class Ambiente
+    {
+        public const string Conn = "DSN=GESTORE;UID=gestore;PWD=gestore";
+        public static readonly string Work = Environment.GetEnvironmentVariable("TEST_WORK") ?? "/tmp/gestore-test";
+        public static readonly string FtpRoot = Path.Combine(Work, "ftp");
+        public static readonly string Prg = AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/', '\\');
+        public static readonly string Dati = Path.Combine(Prg, "data");
+
+        public static DataTable Leggi(string sql, params object[] valori)
+        {
+            using (var cn = new OdbcConnection(Conn))
+            using (var cmd = new OdbcCommand(sql, cn))
+            {
+                foreach (var v in valori) cmd.Parameters.AddWithValue("p" + cmd.Parameters.Count, v);
+                var dt = new DataTable();
+                new OdbcDataAdapter(cmd).Fill(dt);
+                return dt;
+            }
+        }
+
+        public static void Esegui(string sql, params object[] valori)
+        {
+            using (var cn = new OdbcConnection(Conn))
+            using (var cmd = new OdbcCommand(sql, cn))
+            {
+                foreach (var v in valori) cmd.Parameters.AddWithValue("p" + cmd.Parameters.Count, v);
+                cn.Open();
+                cmd.ExecuteNonQuery();
+            }
+        }
+
+        // A fresh library (schema) for the ditta, from the DDL shipped with the program.
+        public static void CreaDitta(string ditta)
+        {
+            Esegui("DROP SCHEMA IF EXISTS " + ditta + " CASCADE");
+            string ddl = File.ReadAllText(Path.Combine(Prg, "db", "AS400.sql")).Replace(":ditta", ditta);
+            foreach (var s in ddl.Split(new[] { ";\n", ";\r\n" }, StringSplitOptions.RemoveEmptyEntries))
+                if (s.Split('\n').Any(r => r.Trim().Length > 0 && !r.Trim().StartsWith("--")))
+                    Esegui(s);
+            clsModulo.ditta = ditta;
+        }
+
+        // Runs frmMain with the ERP's arguments on a UI thread of its own, as Program.Main does. Each dialog that
+        // opens is answered with its default (accept) button, or with its cancel/No button when rispondi says false.
+        // Returns "title: text" of every dialog seen.
+        public static List<string> Avvia(string[] args, Func<string, bool> rispondi = null)
+        {
+            var visti = new List<string>();
+            Exception errore = null;
+            var t = new Thread(() =>
+            {
+                var timer = new System.Windows.Forms.Timer { Interval = 150 };
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                    {
+                        if (f is frmMain || f.GetType().Name == "SplashScreenForm" || !f.Visible || !f.Modal) continue;
+                        string testo = f.Text + ": " + Testo(f);
+                        visti.Add(testo);
+                        bool si = rispondi == null || rispondi(testo);
+                        var b = si ? f.AcceptButton : f.CancelButton;
+                        if (b != null) b.PerformClick();
+                        else f.DialogResult = si ? DialogResult.OK : DialogResult.No;
+                    }
+                };
+                timer.Start();
+                try
+                {
+                    using (var f = new frmMain(args)) { f.Show(); Application.DoEvents(); }
+                }
+                catch (Exception e) { errore = e; }
+                timer.Stop();
+            });
+            t.SetApartmentState(ApartmentState.STA);
+            t.Start();
+            if (!t.Join(TimeSpan.FromMinutes(3))) throw new TimeoutException("job " + string.Join(" ", args));
+            if (errore != null) throw new Exception("job " + string.Join(" ", args), errore);
+            return visti;
+        }
+
+        static string Testo(Control c)
+        {
+            var mb = c.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+            if (mb != null) return (string)mb.GetValue(c);
+            return string.Join(" ", c.Controls.Cast<Control>().Select(x => (x is TextBoxBase || x is Label ? x.Text + " " : "") + Testo(x)));
+        }
+
+        // A request row written by the ERP into FESIT00F; the columns not given stay blank or zero.
+        public static void Richiesta(string ditta, string tipo, string flusso, object progressivo, string campi = "", params object[] valori)
+        {
+            string nomi = "FETRI, FEINV, FEPRO, FERKA" + (campi == "" ? "" : ", " + campi);
+            string segni = string.Join(", ", Enumerable.Repeat("?", 4 + valori.Length));
+            Esegui("INSERT INTO " + ditta + ".FESIT00F (" + nomi + ") VALUES (" + segni + ")",
+                new object[] { tipo, flusso, Convert.ToDecimal(progressivo), " " }.Concat(valori).ToArray());
+        }
+    }
+}
