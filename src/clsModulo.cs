@@ -61,9 +61,18 @@ namespace GestoreSolriVikDoc
         #endregion
 
         #region configurazione
+        // The program's configuration file, read again at every call so that what the settings dialog saves
+        // is in force at once (Mono's RefreshSection does not reload appSettings).
+        public static Configuration Configurazione()
+        {
+            var mappa = new ExeConfigurationFileMap { ExeConfigFilename = AppDomain.CurrentDomain.SetupInformation.ConfigurationFile };
+            return ConfigurationManager.OpenMappedExeConfiguration(mappa, ConfigurationUserLevel.None);
+        }
+
         public static string leggiConfig(string chiaveConfig)
         {
-            return ConfigurationManager.AppSettings[chiaveConfig] ?? "";
+            KeyValueConfigurationElement valore = Configurazione().AppSettings.Settings[chiaveConfig];
+            return valore == null ? "" : valore.Value;
         }
 
         public static int getDelayStampaDoc(string valore)

@@ -95,7 +95,7 @@ namespace GestoreSolriVikDoc
 
         private void btSalva_Click(object sender, EventArgs e)
         {
-            Configuration config = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);
+            Configuration config = clsModulo.Configurazione();
             KeyValueConfigurationCollection impostazioni = config.AppSettings.Settings;
             Dictionary<string, string> valori = campi.ToDictionary(c => c.Key, c => c.Value.Text.Trim());
             valori["usras"] = clsModulo.EncryptString(valori["usras"]);
@@ -110,7 +110,6 @@ namespace GestoreSolriVikDoc
                     impostazioni[valore.Key].Value = valore.Value;
             }
             config.Save(ConfigurationSaveMode.Modified);
-            ConfigurationManager.RefreshSection("appSettings");
             MessageBox.Show("Impostazioni salvate", Text);
         }
 

@@ -55,9 +55,9 @@ namespace GestoreSolriVikDoc.Tests
         }
 
         // Runs frmMain with the ERP's arguments on a UI thread of its own, as Program.Main does. Each dialog that
-        // opens is answered with its default (accept) button, or with its cancel/No button when rispondi says false.
-        // Returns "title: text" of every dialog seen.
-        public static List<string> Avvia(string[] args, Func<string, bool> rispondi = null)
+        // opens is answered with its default (accept) button, or with its cancel/No button when rispondi says false;
+        // prepara may first set the dialog's own controls as a user would. Returns "title: text" of every dialog seen.
+        public static List<string> Avvia(string[] args, Func<string, bool> rispondi = null, Action<Form> prepara = null)
         {
             var visti = new List<string>();
             Exception errore = null;
@@ -71,6 +71,7 @@ namespace GestoreSolriVikDoc.Tests
                         if (f is frmMain || f.GetType().Name == "SplashScreenForm" || !f.Visible || !f.Modal) continue;
                         string testo = f.Text + ": " + Testo(f);
                         visti.Add(testo);
+                        if (prepara != null) prepara(f);
                         bool si = rispondi == null || rispondi(testo);
                         var b = si ? f.AcceptButton : f.CancelButton;
                         if (b != null) b.PerformClick();
@@ -90,6 +91,11 @@ namespace GestoreSolriVikDoc.Tests
             if (!t.Join(TimeSpan.FromMinutes(3))) throw new TimeoutException("job " + string.Join(" ", args));
             if (errore != null) throw new Exception("job " + string.Join(" ", args), errore);
             return visti;
+        }
+
+        public static T Controllo<T>(Control c, string nome) where T : Control
+        {
+            return (T)c.Controls.Find(nome, true).First();
         }
 
         static string Testo(Control c)
