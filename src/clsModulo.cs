@@ -731,10 +731,21 @@ namespace GestoreSolriVikDoc
                 {
                     GhostscriptRasterizer r = new GhostscriptRasterizer();
                     pdf.Add(r);
-                    r.Open(percorso);
+                    // un documento che Ghostscript non legge (allegato non pdf) resta fuori, gli altri si stampano
+                    try
+                    {
+                        r.Open(percorso);
+                    }
+                    catch (Exception ex)
+                    {
+                        LogException(ex, "stampa di " + percorso, "");
+                        continue;
+                    }
                     for (int i = 1; i <= r.PageCount; i++)
                         pagine.Add(new KeyValuePair<GhostscriptRasterizer, int>(r, i));
                 }
+                if (pagine.Count == 0)
+                    return;
                 int n = 0;
                 using (PrintDocument pd = new PrintDocument())
                 {

@@ -46,12 +46,12 @@ namespace GestoreSolriVikDoc
             for (int i = 0; i < chiavi.Length; i++, y += 27)
             {
                 Aggiungi(new Label { Text = etichette[i], AutoSize = true }, 12, y + 3);
-                campi[chiavi[i]] = Aggiungi(new TextBox { Width = 330 }, 180, y);
+                campi[chiavi[i]] = Aggiungi(new TextBox { Name = chiavi[i], Width = 330 }, 180, y);
             }
             campi["pwdas"].PasswordChar = '*';
             chkFtpAttiva = Aggiungi(new CheckBox { Text = "FTP in modalità attiva", AutoSize = true }, 180, y);
             y += 27;
-            radioButton_CancellaLogSempre = Aggiungi(new RadioButton { Text = "cancella i log a ogni avvio", AutoSize = true }, 12, y);
+            radioButton_CancellaLogSempre = Aggiungi(new RadioButton { Name = "radioButton_CancellaLogSempre", Text = "cancella i log a ogni avvio", AutoSize = true }, 12, y);
             radioButton_CancellaGiorni = Aggiungi(new RadioButton { Text = "cancella i log oltre i giorni indicati", AutoSize = true }, 250, y);
             radioButton_CancellaLogSempre.CheckedChanged += new EventHandler(radioButton_CancellaLog_CheckedChanged);
             radioButton_CancellaGiorni.CheckedChanged += new EventHandler(radioButton_CancellaLog_CheckedChanged);
@@ -61,10 +61,10 @@ namespace GestoreSolriVikDoc
             txtPorta = Aggiungi(new TextBox { Width = 50, Text = "5432" }, 365, y);
             txtDatabase = Aggiungi(new TextBox { Width = 90 }, 420, y);
             y += 35;
-            bt_VerificaCollegamento = Aggiungi(new Button { Text = "verifica odbc", Width = 95 }, 12, y);
-            btCreaOdbc = Aggiungi(new Button { Text = "crea odbc", Width = 95 }, 112, y);
-            btNote = Aggiungi(new Button { Text = "note", Width = 60 }, 212, y);
-            btInvia = Aggiungi(new Button { Text = "invio manuale", Width = 100 }, 277, y);
+            bt_VerificaCollegamento = Aggiungi(new Button { Name = "bt_VerificaCollegamento", Text = "verifica odbc", Width = 95 }, 12, y);
+            btCreaOdbc = Aggiungi(new Button { Name = "btCreaOdbc", Text = "crea odbc", Width = 95 }, 112, y);
+            btNote = Aggiungi(new Button { Name = "btNote", Text = "note", Width = 60 }, 212, y);
+            btInvia = Aggiungi(new Button { Name = "btInvia", Text = "invio manuale", Width = 100 }, 277, y);
             Button btSalva = Aggiungi(new Button { Text = "Salva", Width = 60 }, 385, y);
             Button btChiudi = Aggiungi(new Button { Text = "Chiudi", Width = 60, DialogResult = DialogResult.Cancel }, 450, y);
             bt_VerificaCollegamento.Click += new EventHandler(bt_VerificaCollegamento_Click);

@@ -51,13 +51,13 @@ namespace GestoreSolriVikDoc
             y += 35;
             if (tipo == "P")
             {
-                chkStampaFattura = Aggiungi(new CheckBox { Text = "stampa fattura", AutoSize = true, Checked = true }, 15, y);
-                chkStampaAllegati = Aggiungi(new CheckBox { Text = "stampa allegati", AutoSize = true, Checked = true }, 200, y);
+                chkStampaFattura = Aggiungi(new CheckBox { Name = "chkStampaFattura", Text = "stampa fattura", AutoSize = true, Checked = true }, 15, y);
+                chkStampaAllegati = Aggiungi(new CheckBox { Name = "chkStampaAllegati", Text = "stampa allegati", AutoSize = true, Checked = true }, 200, y);
                 y += 25;
-                chkStampaSelettiva = Aggiungi(new CheckBox { Text = "stampa selettiva (allegati se presenti, altrimenti fattura)", AutoSize = true }, 15, y);
+                chkStampaSelettiva = Aggiungi(new CheckBox { Name = "chkStampaSelettiva", Text = "stampa selettiva (allegati se presenti, altrimenti fattura)", AutoSize = true }, 15, y);
                 y += 25;
-                chkFronteRetro = Aggiungi(new CheckBox { Text = "fronte/retro", AutoSize = true }, 15, y);
-                chkFronteRetroMerge = Aggiungi(new CheckBox { Text = "fronte/retro unendo fattura e allegati", AutoSize = true }, 200, y);
+                chkFronteRetro = Aggiungi(new CheckBox { Name = "chkFronteRetro", Text = "fronte/retro", AutoSize = true }, 15, y);
+                chkFronteRetroMerge = Aggiungi(new CheckBox { Name = "chkFronteRetroMerge", Text = "fronte/retro unendo fattura e allegati", AutoSize = true }, 200, y);
                 y += 30;
                 Aggiungi(new Label { Text = "Stampante:", AutoSize = true }, 15, y + 3);
                 cmbStampante = Aggiungi(new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, Width = 250 }, 130, y);

@@ -56,32 +56,40 @@ namespace GestoreSolriVikDoc.Tests
 
         // Runs frmMain with the ERP's arguments on a UI thread of its own, as Program.Main does. Each dialog that
         // opens is answered with its default (accept) button, or with its cancel/No button when rispondi says false;
-        // prepara may first set the dialog's own controls as a user would. Returns "title: text" of every dialog seen.
-        public static List<string> Avvia(string[] args, Func<string, bool> rispondi = null, Action<Form> prepara = null)
+        // prepara may first set the dialog's own controls as a user would; usa then works the shown form (args null:
+        // the manual form) as a user would. Returns "title: text" of every dialog seen.
+        public static List<string> Avvia(string[] args, Func<string, bool> rispondi = null, Action<Form> prepara = null, Action<frmMain> usa = null)
         {
             var visti = new List<string>();
             Exception errore = null;
             var t = new Thread(() =>
             {
                 var timer = new System.Windows.Forms.Timer { Interval = 150 };
+                Form inAttesa = null;
                 timer.Tick += (s, e) =>
                 {
-                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                    // only the dialog on top, and its button is pressed from the message loop, so that a dialog
+                    // opened by that button is answered in its turn
+                    Form f = Application.OpenForms.Cast<Form>().LastOrDefault(x =>
+                        !(x is frmMain) && x.GetType().Name != "SplashScreenForm" && x.Visible && x.Modal);
+                    if (f == null || f == inAttesa) return;
+                    inAttesa = f;
+                    string testo = f.Text + ": " + Testo(f);
+                    visti.Add(testo);
+                    if (prepara != null) prepara(f);
+                    bool si = rispondi == null || rispondi(testo);
+                    f.BeginInvoke((Action)(() =>
                     {
-                        if (f is frmMain || f.GetType().Name == "SplashScreenForm" || !f.Visible || !f.Modal) continue;
-                        string testo = f.Text + ": " + Testo(f);
-                        visti.Add(testo);
-                        if (prepara != null) prepara(f);
-                        bool si = rispondi == null || rispondi(testo);
                         var b = si ? f.AcceptButton : f.CancelButton;
                         if (b != null) b.PerformClick();
                         else f.DialogResult = si ? DialogResult.OK : DialogResult.No;
-                    }
+                        inAttesa = null;
+                    }));
                 };
                 timer.Start();
                 try
                 {
-                    using (var f = new frmMain(args)) { f.Show(); Application.DoEvents(); }
+                    using (var f = new frmMain(args)) { f.Show(); Application.DoEvents(); if (usa != null) usa(f); }
                 }
                 catch (Exception e) { errore = e; }
                 timer.Stop();
