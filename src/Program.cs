@@ -13,6 +13,8 @@ namespace GestoreSolriVikDoc
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            // sotto mono una chiamata WCF dal thread dell'interfaccia con il contesto WinForms installato a volte non torna piu'
+            WindowsFormsSynchronizationContext.AutoInstall = false;
             Application.Run(new frmMain(args));
         }
     }

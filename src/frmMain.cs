@@ -1260,7 +1260,7 @@ namespace GestoreSolriVikDoc
             finally
             {
                 // Runs whether a style was chosen, no row was found or an error occurred.
-                clsAS400.Cancella_FESIT00F(Flusso, "CVAFATTELETR");
+                clsAS400.Cancella_FESIT00F(Flusso, "VIAFATTELETR");
             }
         }
         /// <summary>
@@ -2090,7 +2090,7 @@ namespace GestoreSolriVikDoc
             }
             finally
             {
-                clsAS400.Cancella_FESIT00F(Flusso, "VIPFATTELETR");
+                clsAS400.Cancella_FESIT00F(Flusso, "SFPFATTELETR");
             }
         }
         /// <summary>
@@ -2399,7 +2399,7 @@ namespace GestoreSolriVikDoc
             }
             finally
             {
-                clsAS400.Chiusura_Servizio("FIPFATTELETR", Flusso);
+                clsAS400.Chiusura_Servizio("FIAFATTELETR", Flusso);
             }
         }
         /// <summary>

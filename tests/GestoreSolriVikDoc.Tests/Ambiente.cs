@@ -64,6 +64,7 @@ namespace GestoreSolriVikDoc.Tests
             Exception errore = null;
             var t = new Thread(() =>
             {
+                WindowsFormsSynchronizationContext.AutoInstall = false;   // as Program.Main
                 var timer = new System.Windows.Forms.Timer { Interval = 150 };
                 Form inAttesa = null;
                 timer.Tick += (s, e) =>

@@ -62,7 +62,8 @@ namespace GestoreSolriVikDoc.Tests
             var r = Invio("I1", 1);
             Assert.Equal(new[] { "3", "S" }, new[] { T(r, "FESTS"), T(r, "FERKA") });
             Assert.True((decimal)r["FEIDO"] > 0);
-            var copia = Directory.GetFiles(Xml, "IT01234567890_" + numero + ".xml", SearchOption.AllDirectories).Single();
+            var copia = Directory.GetFiles(Xml, "IT01234567890_" + numero + ".xml", SearchOption.AllDirectories)
+                .Single(f => Regex.IsMatch(f.Substring(Xml.Length), @"^/\d\d-\d\d-\d{4}-\d\d-\d\d/"));   // the copy kept of what was sent
             Assert.Contains("<Attachment>Y29udGVudXRvIGFsbGVnYXRv</Attachment>", File.ReadAllText(copia));
             r = Invio("I1", 2);
             Assert.Equal(new object[] { " ", " ", 0m }, new[] { r["FESTS"].ToString(), r["FERKA"].ToString(), r["FEIDO"] });

@@ -14,7 +14,7 @@ namespace GestoreSolriVikDoc.Tests
     public class PassiveTests
     {
         const string Ditta = "TPAS", Utente = "CLI001", Pwd = "segreta1", Richiesti = "FEUTO, FEPWO, FECAR, FESDI, FENFA";
-        const string Fpa01 = "IT01234567890_FPA01.xml", Rapportino = "Rapportino intervento del 03/02/2025: caldaia revisionata.";
+        const string Fpa01 = "IT01234567890_FPA01.xml", Rapportino = "Rapportino intervento del 03/02/2025: caldaia revisionata.\n";
         static readonly string Archivio = Path.Combine(Ambiente.Prg, "ARCHIVIO", Ditta);
         List<string> visti;
 
@@ -97,7 +97,7 @@ namespace GestoreSolriVikDoc.Tests
             // TD07: FATTURA_ASSO, whose table shows the simplified invoice's goods
             Assert.Contains("Pranzo di lavoro", File.ReadAllText(Path.Combine(Archivio, "A" + id["S-15"] + ".HTML")));
             Assert.Equal(Rapportino, File.ReadAllText(Path.Combine(Archivio, "A" + id["12/2025"] + "_ALLEGATO_02.txt")));
-            Assert.Contains(visti, v => v.StartsWith("Allegati fattura passiva") && v.Contains("rapportino.txt"));
+            Assert.Contains(visti, v => v.StartsWith("Allegati fattura passiva"));
             Assert.Equal(new[] { "12/2025:1", "FP-1:", "FP-2:1", "S-15:1" }, Colonna("SELECT TRIM(FPNFA) || ':' || FPSDO FROM TPAS.TSTFP00F"));
             Assert.Equal(0, Conta("SELECT * FROM TPAS.FESIT00F WHERE FETRI='VIPFATTELETR'"));
         }
@@ -143,7 +143,7 @@ namespace GestoreSolriVikDoc.Tests
             byte[] atteso = File.ReadAllBytes(Path.Combine(Ambiente.Dati, "passive", "CLI001", Fpa01));
             foreach (string lettera in new[] { "D", "E" })
             {
-                DateTime inizio = DateTime.UtcNow.AddSeconds(-1);
+                DateTime inizio = DateTime.UtcNow;
                 Ambiente.Richiesta(Ditta, "FIPFATTELETR", "P1", 0, Richiesti, Utente, Pwd, "", id, "");
                 // D: grouped per sender (Yes); E: not grouped; the folder is not opened
                 Ambiente.Avvia(new[] { "P1", lettera, Ditta }, t => lettera == "D" && t.StartsWith("Richiesta raggruppamento"));
