@@ -97,8 +97,8 @@ namespace GestoreSolriVikDoc.Tests
             });
             t.SetApartmentState(ApartmentState.STA);
             t.Start();
-            if (!t.Join(TimeSpan.FromMinutes(3))) throw new TimeoutException("job " + string.Join(" ", args));
-            if (errore != null) throw new Exception("job " + string.Join(" ", args), errore);
+            if (!t.Join(TimeSpan.FromMinutes(3))) throw new TimeoutException("job " + string.Join(" ", args ?? new string[0]));
+            if (errore != null) throw new Exception("job " + string.Join(" ", args ?? new string[0]), errore);
             return visti;
         }
 

@@ -16,12 +16,16 @@ namespace GestoreSolriVikDoc.Tests
         static readonly string Cartella = Path.Combine(Ambiente.FtpRoot, Ditta);
         static readonly string Xml = Path.Combine(Ambiente.Prg, "XML");
         static readonly int Oggi = int.Parse(DateTime.Now.ToString("yyyyMMdd"));
+        readonly string allegato;   // Base64 of an attachment big enough for the zip to go up in several chunks
 
         public HubTests()
         {
             Ambiente.CreaDitta(Ditta);
             Directory.CreateDirectory(Cartella);
-            File.WriteAllText(Path.Combine(Cartella, "allegato.txt"), "contenuto allegato");
+            var dati = new byte[40000];
+            new Random().NextBytes(dati);
+            File.WriteAllBytes(Path.Combine(Cartella, "allegato.txt"), dati);
+            allegato = "<Attachment>" + Convert.ToBase64String(dati) + "</Attachment>";
         }
 
         // An invoice of the sample with a number of its own on the AS400 folder, its TSTBF00F header and its
@@ -64,7 +68,7 @@ namespace GestoreSolriVikDoc.Tests
             Assert.True((decimal)r["FEIDO"] > 0);
             var copia = Directory.GetFiles(Xml, "IT01234567890_" + numero + ".xml", SearchOption.AllDirectories)
                 .Single(f => Regex.IsMatch(f.Substring(Xml.Length), @"^/\d\d-\d\d-\d{4}-\d\d-\d\d/"));   // the copy kept of what was sent
-            Assert.Contains("<Attachment>Y29udGVudXRvIGFsbGVnYXRv</Attachment>", File.ReadAllText(copia));
+            Assert.Contains(allegato, File.ReadAllText(copia));
             r = Invio("I1", 2);
             Assert.Equal(new object[] { " ", " ", 0m }, new[] { r["FESTS"].ToString(), r["FERKA"].ToString(), r["FEIDO"] });
             Assert.DoesNotContain(visti, v => v.Contains("SCARTATI"));
@@ -97,6 +101,7 @@ namespace GestoreSolriVikDoc.Tests
             Fattura("R0", 1);
             Fattura("R0", 2, x => x.Replace("FPR12", "FPA12"));
             string scartata = Fattura("R0", 3, x => Regex.Replace(x, "<Numero>.*</Numero>", "<Numero></Numero>"));
+            int prima = int.Parse(DateTime.Now.ToString("HHmmss"));
             Ambiente.Avvia(new[] { "R0", "I", Ditta });
             Ambiente.Richiesta(Ditta, "STSFATTELETR", "R1", 0);
             var visti = Ambiente.Avvia(new[] { "R1", "R", Ditta });
@@ -108,6 +113,7 @@ namespace GestoreSolriVikDoc.Tests
                 Assert.Equal(Invio("R0", Convert.ToInt32(e["FDPRO"]))["FEIDO"], e["FDIDO"]);
                 Assert.Equal("R0", T(e, "FDINT"));
                 Assert.True((decimal)e["FDSDI"] > 0 && (decimal)e["FDDOP"] == Oggi && T(e, "FDIDM") != "");
+                Assert.InRange((decimal)e["FDORA"], prima, int.Parse(DateTime.Now.ToString("HHmmss")));
                 Assert.Matches("^IT01234567890_TH.*_" + T(e, "FDTIP").Substring(0, 1) + "._001\\.xml$", T(e, "FDNOF"));
             }
             Assert.Contains("Numero", T(esiti[3], "FDDTI"));
@@ -140,6 +146,8 @@ namespace GestoreSolriVikDoc.Tests
         {
             string numero = Fattura("F0", 1), nome = "IT01234567890_" + numero + ".xml";
             Ambiente.Avvia(new[] { "F0", "I", Ditta });
+            string inviato = File.ReadAllText(Directory.GetFiles(Xml, nome, SearchOption.AllDirectories)[0]);
+            Assert.Contains(allegato, inviato);
             foreach (var f in Directory.GetFiles(Xml, nome, SearchOption.AllDirectories)) File.Delete(f);
             Ambiente.Richiesta(Ditta, "FIAFATTELETR", "F1", 1, "FEIDO, FEUTO, FEPWO, FENFA", Invio("F0", 1)["FEIDO"], "CLI001", "pwd001", numero);
 
@@ -149,7 +157,7 @@ namespace GestoreSolriVikDoc.Tests
             Assert.Equal(2, trovati.Count);
             Assert.Matches(@"^\d\d-\d\d-\d{4}-\d\d-\d\d/" + nome + "$", trovati[0]);
             Assert.Matches(@"^\d\d-\d\d-\d{4}-\d\d-\d\d/Fattura_" + numero + "/" + nome + "$", trovati[1]);
-            Assert.Contains("<Attachment>Y29udGVudXRvIGFsbGVnYXRv</Attachment>", File.ReadAllText(Path.Combine(Xml, trovati[0])));
+            Assert.All(trovati, f => Assert.Equal(inviato, File.ReadAllText(Path.Combine(Xml, f))));   // as sent, chunks rejoined
         }
 
         [Fact]
