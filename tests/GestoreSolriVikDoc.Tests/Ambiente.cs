@@ -32,6 +32,11 @@ namespace GestoreSolriVikDoc.Tests
             }
         }
 
+        public static DataRow Riga(string sql, params object[] valori)
+        {
+            return Leggi(sql, valori).Rows.Cast<DataRow>().Single();
+        }
+
         public static void Esegui(string sql, params object[] valori)
         {
             using (var cn = new OdbcConnection(Conn))

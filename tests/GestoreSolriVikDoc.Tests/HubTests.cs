@@ -42,14 +42,9 @@ namespace GestoreSolriVikDoc.Tests
             return numero;
         }
 
-        static DataRow Riga(string sql, params object[] valori)
-        {
-            return Ambiente.Leggi(sql, valori).Rows.Cast<DataRow>().Single();
-        }
-
         static DataRow Invio(string flusso, int prog)
         {
-            return Riga("SELECT * FROM THUB.FESIT00F WHERE FETRI='INVFATTELETR' AND FEINV=? AND FEPRO=?", flusso, prog);
+            return Ambiente.Riga("SELECT * FROM THUB.FESIT00F WHERE FETRI='INVFATTELETR' AND FEINV=? AND FEPRO=?", flusso, prog);
         }
 
         static string T(DataRow r, string c) { return r[c].ToString().Trim(); }
@@ -86,10 +81,10 @@ namespace GestoreSolriVikDoc.Tests
             {
                 var r = Invio("I2", p);
                 Assert.Equal(new object[] { "4", "S", 0m }, new[] { r["FESTS"].ToString(), r["FERKA"].ToString(), r["FEIDO"] });
-                Assert.Equal(" ", Riga("SELECT STFET FROM THUB.TSTBF00F WHERE PROGT=?", p)[0].ToString());
+                Assert.Equal(" ", Ambiente.Riga("SELECT STFET FROM THUB.TSTBF00F WHERE PROGT=?", p)[0].ToString());
             }
-            Assert.Contains("password errati", T(Riga("SELECT FDMSG FROM THUB.FESID00F WHERE FDPRO=1 AND FDIDO=0"), "FDMSG"));
-            Assert.Contains("non è una FatturaPA", T(Riga("SELECT FDMSG FROM THUB.FESID00F WHERE FDPRO=2 AND FDIDO=0"), "FDMSG"));
+            Assert.Contains("password errati", T(Ambiente.Riga("SELECT FDMSG FROM THUB.FESID00F WHERE FDPRO=1 AND FDIDO=0"), "FDMSG"));
+            Assert.Contains("non è una FatturaPA", T(Ambiente.Riga("SELECT FDMSG FROM THUB.FESID00F WHERE FDPRO=2 AND FDIDO=0"), "FDMSG"));
             string scarti = visti.Single(v => v.Contains("EVIDENZA DEI DOCUMENTI SCARTATI"));
             Assert.Contains("nr." + n1 + " del ", scarti);
             Assert.Contains("nr." + n2 + " del ", scarti);
@@ -118,9 +113,9 @@ namespace GestoreSolriVikDoc.Tests
             }
             Assert.Contains("Numero", T(esiti[3], "FDDTI"));
             var stati = Enumerable.Range(1, 3).Select(p => T(Invio("R0", p), "FESTS") + Invio("R0", p)["FEDAI"]
-                + Riga("SELECT STFET FROM THUB.TSTBF00F WHERE PROGT=?", p)[0]);
+                + Ambiente.Riga("SELECT STFET FROM THUB.TSTBF00F WHERE PROGT=?", p)[0]);
             Assert.Equal(new[] { "50S", "5" + Oggi + "S", "40 " }, stati);
-            Assert.Equal("S", T(Riga("SELECT FERKA FROM THUB.FESIT00F WHERE FETRI='STSFATTELETR'"), "FERKA"));
+            Assert.Equal("S", T(Ambiente.Riga("SELECT FERKA FROM THUB.FESIT00F WHERE FETRI='STSFATTELETR'"), "FERKA"));
             Assert.Contains(visti, v => v.Contains("EVIDENZA DEI DOCUMENTI SCARTATI") && v.Contains("fattura scartata nr." + scartata));
         }
 
@@ -131,7 +126,7 @@ namespace GestoreSolriVikDoc.Tests
             Ambiente.Avvia(new[] { "S0", "I", Ditta });
             Ambiente.Avvia(new[] { "S0", "R", Ditta });
             Ambiente.Esegui("UPDATE THUB.FESID00F SET FDINV='S1' WHERE FDTIP='RC'");
-            var rc = Riga("SELECT * FROM THUB.FESID00F WHERE FDTIP='RC'");
+            var rc = Ambiente.Riga("SELECT * FROM THUB.FESID00F WHERE FDTIP='RC'");
             string html = Path.Combine(Xml, "NOTIFICA_SDI_" + rc["FDSDI"] + ".html");
             File.Delete(html);
             Ambiente.Avvia(new[] { "S1", "S", Ditta });
@@ -208,7 +203,7 @@ namespace GestoreSolriVikDoc.Tests
             var visti = Ambiente.Avvia(new[] { "B1", "X", Ditta });
 
             Assert.Equal(4, visti.Count(v => v.StartsWith("Aggiorna identificativo fattura")));
-            var finito = Riga("SELECT * FROM THUB.TSTBF00F WHERE PRORT=1 AND PROGT=1");
+            var finito = Ambiente.Riga("SELECT * FROM THUB.TSTBF00F WHERE PRORT=1 AND PROGT=1");
             Assert.Equal(new[] { "S", "X0", T(Invio("X0", 1), "FEXML") }, new[] { T(finito, "STFET"), T(finito, "CINVT"), T(finito, "NXMLT") });
             Assert.Empty(Ambiente.Leggi("SELECT * FROM THUB.TSTBF00F WHERE PROGT=11").Rows);
             foreach (int p in new[] { 2, 3 })
@@ -216,7 +211,7 @@ namespace GestoreSolriVikDoc.Tests
                 var r = Invio("X0", p);
                 Assert.Equal(new object[] { "3", "S", id[p - 1] }, new[] { T(r, "FESTS"), T(r, "FERKA"), r["FEIDO"] });
             }
-            Assert.Equal(new[] { "I", "X", " " }, new[] { 2, 3, 4 }.Select(p => Riga("SELECT STFET FROM THUB.TSTBF00F WHERE PROGT=?", p)[0].ToString()));
+            Assert.Equal(new[] { "I", "X", " " }, new[] { 2, 3, 4 }.Select(p => Ambiente.Riga("SELECT STFET FROM THUB.TSTBF00F WHERE PROGT=?", p)[0].ToString()));
         }
 
         [Fact]

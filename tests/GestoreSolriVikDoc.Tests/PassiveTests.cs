@@ -26,8 +26,6 @@ namespace GestoreSolriVikDoc.Tests
 
         static FatturaPassivaPAClient Servizio() { return new FatturaPassivaPAClient(); }
 
-        static DataRow Riga(string sql, params object[] v) { return Ambiente.Leggi(sql, v).Rows.Cast<DataRow>().Single(); }
-
         static IEnumerable<string> Colonna(string sql)
         {
             return Ambiente.Leggi(sql).Rows.Cast<DataRow>().Select(x => x[0].ToString().Trim()).OrderBy(x => x, StringComparer.Ordinal);
@@ -51,14 +49,14 @@ namespace GestoreSolriVikDoc.Tests
             var id = Acquisisci();
             Assert.Equal(new[] { "12/2025", "FP-1", "FP-2", "S-15" }, id.Keys.OrderBy(k => k, StringComparer.Ordinal));
             Assert.Equal(id["FP-1"], id["FP-2"]);
-            var r = Riga("SELECT FPDFA, FPIMP, FPMIT, FPTDO, FPXML FROM TPAS.TSTFP00F WHERE FPNFA='FP-2'");
+            var r = Ambiente.Riga("SELECT FPDFA, FPIMP, FPMIT, FPTDO, FPXML FROM TPAS.TSTFP00F WHERE FPNFA='FP-2'");
             Assert.Equal(new object[] { 20250120m, 610m, "Studio Tecnico Alfa Srl", "TD01", Fpa01 },
                 r.ItemArray.Select(x => x is string ? ((string)x).Trim() : x));
-            Assert.Equal("TD07", Riga("SELECT FPTDO FROM TPAS.TSTFP00F WHERE FPNFA='S-15'")[0]);
+            Assert.Equal("TD07", Ambiente.Riga("SELECT FPTDO FROM TPAS.TSTFP00F WHERE FPNFA='S-15'")[0]);
             Assert.Equal(new[] { "12/2025", "12/2025", "FP-1", "FP-2" }, Colonna("SELECT FPNFAI FROM TPAS.DTIFP00F"));
-            Assert.Equal("FP-1", Riga("SELECT FPNFAC FROM TPAS.DTCFP00F")[0].ToString().Trim());
-            Assert.Equal(200m, Riga("SELECT FPIMRR FROM TPAS.DTRFP00F WHERE FPNFAR='FP-1'")[0]);
-            Assert.Equal("S", Riga("SELECT FERKA FROM TPAS.FESIT00F")[0]);
+            Assert.Equal("FP-1", Ambiente.Riga("SELECT FPNFAC FROM TPAS.DTCFP00F")[0].ToString().Trim());
+            Assert.Equal(200m, Ambiente.Riga("SELECT FPIMRR FROM TPAS.DTRFP00F WHERE FPNFAR='FP-1'")[0]);
+            Assert.Equal("S", Ambiente.Riga("SELECT FERKA FROM TPAS.FESIT00F")[0]);
             Assert.Empty(visti);
         }
 
@@ -68,7 +66,7 @@ namespace GestoreSolriVikDoc.Tests
             Acquisisci();
             Ambiente.Esegui("UPDATE TPAS.TSTFP00F SET FPSTA='X', FPMIT='cambiato' WHERE FPNFA='FP-1'");
             Acquisisci();
-            var r = Riga("SELECT FPSTA, FPMIT FROM TPAS.TSTFP00F WHERE FPNFA='FP-1'");
+            var r = Ambiente.Riga("SELECT FPSTA, FPMIT FROM TPAS.TSTFP00F WHERE FPNFA='FP-1'");
             Assert.Equal("DaConservare", r["FPSTA"].ToString().Trim());
             Assert.Equal("cambiato", r["FPMIT"].ToString().Trim());
             Assert.Equal(4, Conta("SELECT * FROM TPAS.TSTFP00F"));
@@ -81,7 +79,7 @@ namespace GestoreSolriVikDoc.Tests
         {
             Assert.Empty(Acquisisci("sbagliata"));
             Assert.Contains(visti, v => v.Contains("LA PROCEDURA SI ARRESTA") && v.Contains("utente o password non validi"));
-            Assert.Equal("S", Riga("SELECT FERKA FROM TPAS.FESIT00F")[0]);
+            Assert.Equal("S", Ambiente.Riga("SELECT FERKA FROM TPAS.FESIT00F")[0]);
         }
 
         [Fact]
@@ -114,7 +112,7 @@ namespace GestoreSolriVikDoc.Tests
             string pdf = Encoding.ASCII.GetString(File.ReadAllBytes(Path.Combine(Archivio, "A" + id["FP-1"] + ".pdf")));
             Assert.StartsWith("%PDF", pdf);
             Assert.Contains("Fattura " + Fpa01 + " - id SDI " + id["FP-1"], pdf);
-            Assert.Equal("1", Riga("SELECT FPSDO FROM TPAS.TSTFP00F WHERE FPNFA='FP-1'")[0]);
+            Assert.Equal("1", Ambiente.Riga("SELECT FPSDO FROM TPAS.TSTFP00F WHERE FPNFA='FP-1'")[0]);
         }
 
         [Fact]
@@ -129,9 +127,9 @@ namespace GestoreSolriVikDoc.Tests
             Ambiente.Avvia(new[] { "P1", "C", Ditta });
             var corpo = Servizio().GetFattura(Utente, Encoding.Default.GetBytes(Pwd), "", (long)id["FP-1"]).DatiFattura.ListaCorpiFattura.Single(c => c.NumeroFattura == "FP-1");
             Assert.Equal(new object[] { protocollo, new DateTime(2025, 2, 1), "S1" }, new object[] { corpo.NumeroProtocollo, corpo.DataProtocollo, corpo.Sezionale });
-            Assert.Equal("S", Riga("SELECT FPFET FROM TPAS.TSTFP00F WHERE FPNFA='FP-1'")[0]);
-            Assert.Equal(" ", Riga("SELECT FPFET FROM TPAS.TSTFP00F WHERE FPNFA='FP-2'")[0]);
-            var r = Riga("SELECT FDNFA, FDNOF FROM TPAS.FESID00F");
+            Assert.Equal("S", Ambiente.Riga("SELECT FPFET FROM TPAS.TSTFP00F WHERE FPNFA='FP-1'")[0]);
+            Assert.Equal(" ", Ambiente.Riga("SELECT FPFET FROM TPAS.TSTFP00F WHERE FPNFA='FP-2'")[0]);
+            var r = Ambiente.Riga("SELECT FDNFA, FDNOF FROM TPAS.FESID00F");
             Assert.Equal("FP-2 non aggiornato prot.", r[0].ToString().Trim() + " " + r[1].ToString().Trim());
             Assert.Equal(0, Conta("SELECT * FROM TPAS.FESIT00F WHERE FERKA=' '"));
         }
@@ -169,7 +167,7 @@ namespace GestoreSolriVikDoc.Tests
             Ambiente.Avvia(new[] { "P1", "Q", Ditta });
             Assert.StartsWith("%PDF", File.ReadAllText(Path.Combine(Archivio, "A" + id["12/2025"] + ".pdf")));
             Assert.Equal(Rapportino, File.ReadAllText(Path.Combine(Archivio, "A" + id["12/2025"] + "_ALLEGATO_02.txt")));
-            Assert.Equal("1", Riga("SELECT FPSDO FROM TPAS.TSTFP00F WHERE FPNFA='12/2025'")[0]);
+            Assert.Equal("1", Ambiente.Riga("SELECT FPSDO FROM TPAS.TSTFP00F WHERE FPNFA='12/2025'")[0]);
             Assert.Equal(0, Conta("SELECT * FROM TPAS.FESIT00F WHERE FETRI='ARPFATTELETR'"));
         }
     }
