@@ -71,7 +71,12 @@ namespace GestoreSolriVikDoc
 
         public static string leggiConfig(string chiaveConfig)
         {
-            KeyValueConfigurationElement valore = Configurazione().AppSettings.Settings[chiaveConfig];
+            return Valore(Configurazione().AppSettings.Settings, chiaveConfig);
+        }
+
+        private static string Valore(KeyValueConfigurationCollection impostazioni, string chiave)
+        {
+            KeyValueConfigurationElement valore = impostazioni[chiave];
             return valore == null ? "" : valore.Value;
         }
 
@@ -131,11 +136,13 @@ namespace GestoreSolriVikDoc
         #endregion
 
         #region ODBC
+        // una sola lettura del file di configurazione per le tre impostazioni: ogni query apre una connessione
         private static OdbcConnection Connessione()
         {
-            return new OdbcConnection(leggiConfig("stringaODBC").Trim().TrimEnd(';') +
-                ";UID=" + DecryptString(leggiConfig("usras").Trim()) +
-                ";PWD=" + DecryptString(leggiConfig("pwdas").Trim()));
+            KeyValueConfigurationCollection impostazioni = Configurazione().AppSettings.Settings;
+            return new OdbcConnection(Valore(impostazioni, "stringaODBC").Trim().TrimEnd(';') +
+                ";UID=" + DecryptString(Valore(impostazioni, "usras").Trim()) +
+                ";PWD=" + DecryptString(Valore(impostazioni, "pwdas").Trim()));
         }
 
         public static bool ControllaODBC()
