@@ -698,8 +698,13 @@ namespace GestoreSolriVikDoc
                 if (vNuovo > vAttuale || (vNuovo == vAttuale && File.GetLastWriteTime(nuovo) > File.GetLastWriteTime(attuale)))
                 {
                     LogContenuti("aggiornamento disponibile: " + nuovo);
-                    MessageBox.Show("E' disponibile un aggiornamento del programma nella cartella " + cartella,
-                        nome_programma, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    // frmMain chiama dopo essersi chiuso nel Load: sotto mono un MessageBox di quel thread non compare
+                    // piu' e non torna, quindi si mostra su un thread STA proprio e se ne attende la risposta
+                    Thread avviso = new Thread(() => MessageBox.Show("E' disponibile un aggiornamento del programma nella cartella " + cartella,
+                        nome_programma, MessageBoxButtons.OK, MessageBoxIcon.Information));
+                    avviso.SetApartmentState(ApartmentState.STA);
+                    avviso.Start();
+                    avviso.Join();
                 }
             }
             catch (Exception e)

@@ -59,50 +59,60 @@ namespace GestoreSolriVikDoc.Tests
             clsModulo.ditta = ditta;
         }
 
-        // Runs frmMain with the ERP's arguments on a UI thread of its own, as Program.Main does. Each dialog that
-        // opens is answered with its default (accept) button, or with its cancel/No button when rispondi says false;
-        // prepara may first set the dialog's own controls as a user would; usa then works the shown form (args null:
-        // the manual form) as a user would. Returns "title: text" of every dialog seen.
+        // Runs frmMain with the ERP's arguments in Application.Run on a UI thread of its own, as Program.Main does. Each
+        // dialog that opens, on whatever thread, is answered with its default (accept) button, or with its cancel/No
+        // button when rispondi says false; prepara may first set the dialog's own controls as a user would; usa then
+        // works the shown form (args null: the manual form) as a user would, and closes it. Returns "title: text" of
+        // every dialog seen.
         public static List<string> Avvia(string[] args, Func<string, bool> rispondi = null, Action<Form> prepara = null, Action<frmMain> usa = null)
         {
             var visti = new List<string>();
             Exception errore = null;
-            var t = new Thread(() =>
+            Form inAttesa = null;
+            // only the dialog on top, looked for off the UI threads (a thread may wait for a dialog of another) and
+            // answered from its own message loop, so that a dialog opened by its button is answered in its turn
+            System.Threading.TimerCallback guarda = stato =>
             {
-                WindowsFormsSynchronizationContext.AutoInstall = false;   // as Program.Main
-                var timer = new System.Windows.Forms.Timer { Interval = 150 };
-                Form inAttesa = null;
-                timer.Tick += (s, e) =>
+                try
                 {
-                    // only the dialog on top, and its button is pressed from the message loop, so that a dialog
-                    // opened by that button is answered in its turn
                     Form f = Application.OpenForms.Cast<Form>().LastOrDefault(x =>
                         !(x is frmMain) && x.GetType().Name != "SplashScreenForm" && x.Visible && x.Modal);
                     if (f == null || f == inAttesa) return;
                     inAttesa = f;
-                    string testo = f.Text + ": " + Testo(f);
-                    visti.Add(testo);
-                    if (prepara != null) prepara(f);
-                    bool si = rispondi == null || rispondi(testo);
                     f.BeginInvoke((Action)(() =>
                     {
+                        string testo = f.Text + ": " + Testo(f);
+                        lock (visti) visti.Add(testo);
+                        if (prepara != null) prepara(f);
+                        bool si = rispondi == null || rispondi(testo);
                         var b = si ? f.AcceptButton : f.CancelButton;
                         if (b != null) b.PerformClick();
                         else f.DialogResult = si ? DialogResult.OK : DialogResult.No;
                         inAttesa = null;
                     }));
-                };
-                timer.Start();
+                }
+                catch (Exception) { inAttesa = null; }   // the form list changed or the dialog closed meanwhile
+            };
+            var t = new Thread(() =>
+            {
+                WindowsFormsSynchronizationContext.AutoInstall = false;   // as Program.Main
                 try
                 {
-                    using (var f = new frmMain(args)) { f.Show(); Application.DoEvents(); if (usa != null) usa(f); }
+                    using (var f = new frmMain(args))
+                    {
+                        if (usa != null) f.Shown += (s, e) => { usa(f); f.Close(); };
+                        Application.Run(f);
+                    }
                 }
                 catch (Exception e) { errore = e; }
-                timer.Stop();
             });
             t.SetApartmentState(ApartmentState.STA);
-            t.Start();
-            if (!t.Join(TimeSpan.FromMinutes(3))) throw new TimeoutException("job " + string.Join(" ", args ?? new string[0]));
+            t.IsBackground = true;
+            using (new System.Threading.Timer(guarda, null, 150, 150))
+            {
+                t.Start();
+                if (!t.Join(TimeSpan.FromMinutes(3))) throw new TimeoutException("job " + string.Join(" ", args ?? new string[0]));
+            }
             if (errore != null) throw new Exception("job " + string.Join(" ", args ?? new string[0]), errore);
             return visti;
         }

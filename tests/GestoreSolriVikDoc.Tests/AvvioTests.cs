@@ -33,6 +33,21 @@ namespace GestoreSolriVikDoc.Tests
         }
 
         [Fact]
+        public void DopoIlComandoUnaVersionePiuRecenteNellaCartellaAggiornamentiSiAnnuncia()
+        {
+            string cartella = Path.Combine(Ambiente.Work, "aggiornamenti");
+            Directory.CreateDirectory(cartella);
+            string copia = Path.Combine(cartella, "GestoreSolriVikDoc.exe");
+            File.Copy(typeof(clsModulo).Assembly.Location, copia, true);
+            File.SetLastWriteTime(copia, DateTime.Now.AddDays(1));
+            var conf = clsModulo.Configurazione();
+            conf.AppSettings.Settings["cartellaAggiornamenti"].Value = cartella;
+            conf.Save();
+            var visti = Ambiente.Avvia(new[] { "F1", "K", Ditta });
+            Assert.Contains(visti, v => v.Contains("disponibile un aggiornamento"));
+        }
+
+        [Fact]
         public void OdbcCheNonSiApreFermaIlJobConVerificaOdbc()
         {
             var conf = clsModulo.Configurazione();
