@@ -94,7 +94,7 @@ namespace GestoreSolriVikDoc
             if (id_sdi != null)
             {
                 alCampi.Add("FPSDI");
-                altipo.Add(SqlDbType.Int);
+                altipo.Add(SqlDbType.BigInt);
                 alVal.Add(clsModulo.ConvertiIntero(id_sdi, 19));
             }
             if (data_sdi != null)
@@ -127,7 +127,7 @@ namespace GestoreSolriVikDoc
                 // conversion, so the stored value is whatever that helper returns.
                 mittente_piva = clsModulo.ControllaConvertiPIVA(mittente_piva);
                 alCampi.Add("FPPIV");
-                altipo.Add(SqlDbType.Int);
+                altipo.Add(SqlDbType.BigInt);
                 alVal.Add(clsModulo.ConvertiIntero(mittente_piva, 11));
             }
             if (mittente_cfi != null)
@@ -1027,8 +1027,8 @@ namespace GestoreSolriVikDoc
             if (mittente_piva != null)
             {
                 alCampi.Add("FPPIV");
-                altipo.Add(SqlDbType.Int);
-                alVal.Add(Convert.ToInt32(mittente_piva));
+                altipo.Add(SqlDbType.BigInt);
+                alVal.Add(Convert.ToInt64(mittente_piva));
             }
             if (mittente_cfi != null)
             {
@@ -1495,7 +1495,7 @@ namespace GestoreSolriVikDoc
 
     public static Boolean ArchiviaDocumentoPassivo(string IdSdi)
     {
-        bool ArchiviaDocumento = true;
+        bool ArchiviaDocumento = false;
         string doc = "";
         string sqlc = "SELECT FPARC FROM " + clsModulo.ditta.Trim() + ".TSTFP00F WHERE FPSDI=" + Convert.ToInt64(IdSdi).ToString();
         DataTable dt = clsModulo.datiTabODBC(sqlc);

@@ -36,18 +36,18 @@ namespace GestoreSolriVikDoc
             XmlReaderSettings settings = new XmlReaderSettings();
 
 
-            settings.Schemas.Add(null, xsdFile);
             settings.ValidationType = ValidationType.Schema;
 
-            XmlReader reader = XmlReader.Create(xmlFile, settings);
-            // Schema problems reported during Read go to this handler and become rows. If no
-            // handler is in force, validation errors surface as exceptions, which the catch blocks
-            // below record instead.
+            // Schema problems reported during Read go to this handler and become rows. It is added
+            // before the reader is created, because the reader keeps a copy of the settings.
             settings.ValidationEventHandler += new System.Xml.Schema.ValidationEventHandler(settings_ValidationEventHandler);
-          
+            XmlReader reader = null;
 
             try
             {
+                // An unreadable schema or a missing file is recorded by the catch blocks below.
+                settings.Schemas.Add(null, xsdFile);
+                reader = XmlReader.Create(xmlFile, settings);
                 // Reading the whole file is what drives the schema check. The element and
                 // attribute values copied below stay in a local array and are never stored.
                 while (reader.Read())
@@ -87,8 +87,6 @@ namespace GestoreSolriVikDoc
                     }//fine swictch
 
                 }//fine while+
-
-                reader.Close();
             }
             catch (System.Xml.Schema.XmlSchemaValidationException exp)
             {
@@ -151,6 +149,11 @@ namespace GestoreSolriVikDoc
                 // or fragment.
                 ScriviErrore(ref TableErrori, string.Empty, "Exception", "", exp4.Message, string.Empty);
             }
+            finally
+            {
+                if (reader != null)
+                    reader.Close();
+            }
 
             // The readable report is built from every row collected, whether it came from the
             // handler or from a catch.
@@ -203,14 +206,18 @@ namespace GestoreSolriVikDoc
             string riga = "";
             int riga_errore_inizio = linea_errore - 5;
 
-            // A start below zero is moved to 1. For linea_errore 3, indexes 1 and 2 are read. For
+            // A start below zero is moved to 0. For linea_errore 3, indexes 0 to 2 are read. For
             // linea_errore 5 the start stays 0.
             if (riga_errore_inizio < 0)
             {
-                riga_errore_inizio = 1;
+                riga_errore_inizio = 0;
             }
 
             string[] strLines = System.IO.File.ReadAllLines(PathFile);
+            // A line the file does not hold, such as 0 when the error has no line information,
+            // gives no fragment.
+            if (linea_errore < 1 || linea_errore > strLines.Length)
+                return strRet;
 
             for (int i = riga_errore_inizio; i < linea_errore; i++) 
             {

@@ -1301,10 +1301,10 @@ namespace GestoreSolriVikDoc
                 {
                     foreach (System.Xml.XmlElement node in childrenNode.OfType<XmlElement>())
                     {
-                        // The base64 text goes only into an Attachment element whose parent's
-                        // whole InnerText equals nomeAllegato. Every Allegati block that passes
+                        // The base64 text goes only into an Attachment element whose block's
+                        // NomeAttachment equals nomeAllegato. Every Allegati block that passes
                         // this test is written, not just the first.
-                        if (node.Name.Equals("Attachment") && node.ParentNode.InnerText.Equals(nomeAllegato))
+                        if (node.Name.Equals("Attachment") && node.ParentNode["NomeAttachment"] != null && node.ParentNode["NomeAttachment"].InnerText.Equals(nomeAllegato))
                             node.InnerText = (s_pathAllegato);
                     }
                 }
@@ -1332,7 +1332,8 @@ namespace GestoreSolriVikDoc
             XmlDocument xmlDoc = clsModulo.getXmlDoc(fileBytes);
 
             XmlNode root = xmlDoc.DocumentElement;
-            foreach (XmlNode childrenNode in root.SelectNodes("//FatturaElettronicaBody"))
+            // The bodies are listed before any is removed, so a removal does not cut the list short.
+            foreach (XmlNode childrenNode in root.SelectNodes("//FatturaElettronicaBody").Cast<XmlNode>().ToList())
             {
               string numeroFattura = "";
                 foreach (XmlElement node in childrenNode.OfType<XmlElement>())

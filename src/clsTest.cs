@@ -84,7 +84,8 @@ namespace GestoreSolriVikDoc
 
             // Each FatturaElettronicaBody is checked through
             // DatiGenerali/DatiGeneraliDocumento/Numero.
-            foreach (XmlNode node in root.SelectNodes("//FatturaElettronicaBody"))
+            // Listed before any removal, so that removing a body does not cut the list short.
+            foreach (XmlNode node in root.SelectNodes("//FatturaElettronicaBody").Cast<XmlNode>().ToList())
             {
                 string vv = "";
                 foreach (XmlElement elem in node.OfType<XmlElement>())

@@ -126,7 +126,7 @@ namespace GestoreSolriVikDoc
                     {
                         string msgErr = "";
                         if (!odbc_ok)
-                            msgErr = msgErr.Trim() + "/n /n odbc errato controllare da configurazione attraverso il bottone verifica odbc";
+                            msgErr = msgErr.Trim() + "\n \n odbc errato controllare da configurazione attraverso il bottone verifica odbc";
                         if (processo_ok)
                         {
                             msgErr = "Il processo servizi (" + clsModulo.nome_programma + ".exe) è già in esecuzione";
@@ -610,8 +610,7 @@ namespace GestoreSolriVikDoc
                 // Every file in CartellaPerZip goes into the zip, not only the one just
                 // downloaded.
                 string path_absolutezip = ZippaFile(CartellaPerZip, FileZip);
-                // Upload errors do not reach this method, so the send request below goes out even
-                // if the upload was abandoned.
+                // An upload error ends the send through the catch below.
                 UploadFileFatturaPA(hub, utente, password, path_absolutezip);
 
                 // Passwords are sent as bytes in the machine's default ANSI code page, as in every
@@ -749,7 +748,7 @@ namespace GestoreSolriVikDoc
         {
             try
             {
-                // This exception is caught by the outer catch below and only logged.
+                // This exception is logged by the outer catch below and passed on to the caller.
                 if (!File.Exists(localPathFile))
                 {
                     throw new Exception(string.Format("Impossibile trovare il file [{0}]", localPathFile));
@@ -856,9 +855,10 @@ namespace GestoreSolriVikDoc
             }
             catch (Exception ex)
             {
-                // Every error from this method ends here: it is written to the log and the method
-                // returns normally. The caller gets no exception and goes on to its next step.
+                // Every error from this method ends here: it is written to the log and thrown again,
+                // so the caller does not ask for the sending of a file that did not go up.
                 clsModulo.LogContenuti("errore in  UploadFileFatturaPA:" + ex.Message);
+                throw;
             }
         }
         private static int CalcAndGetChunkSize(int chunkSize, DateTime startTime)
@@ -1675,7 +1675,7 @@ namespace GestoreSolriVikDoc
                 PDocUpdate_HUB.GetFattureRequest request = new PDocUpdate_HUB.GetFattureRequest();
                 PDocUpdate_HUB.Fattura fattura = hub.GetFatturaDisinbustata(Id, Encoding.Default.GetBytes(Progressivo), "", long.Parse(id_sdi_attr));
 
-                if (fattura.FileFattura.Length > 0 && fattura.FileFattura != null)
+                if (fattura.FileFattura != null && fattura.FileFattura.Length > 0)
                 {
                     byte[] fileInputByte = fattura.FileFattura;
                     #region dati impoortanti gestiti in locale
@@ -2480,7 +2480,7 @@ namespace GestoreSolriVikDoc
                 else
                     fattura = hub.GetFatturaDisinbustata(Id, Encoding.Default.GetBytes(Progressivo), "", long.Parse(id_sdi_attr));
 
-                if (fattura.FileFattura.Length > 0 && fattura.FileFattura != null)
+                if (fattura.FileFattura != null && fattura.FileFattura.Length > 0)
                 {
                     byte[] fileInputByte = fattura.FileFattura;
                     string nome_file = fattura.DatiFattura.NomeFile;
@@ -2919,6 +2919,10 @@ namespace GestoreSolriVikDoc
                         }
                         else
                         {
+                            // Emptied for each body, so a body without a readable XML never takes
+                            // the details or the file of the body before it.
+                            dettagli_fattura = new Dictionary<string, DataTable>();
+                            file_fattura = null;
                             try
                             {
                                 PDocUpdate_HUB.Fattura fatturaDisbust = hub.GetFatturaDisinbustata(utente, Encoding.Default.GetBytes(password), "", long.Parse(id_sdi));
@@ -3515,17 +3519,17 @@ namespace GestoreSolriVikDoc
                 invioManualeFattura();
         }
         /// <summary>
-        /// Manual send from the Locale tab. The zip is built from every file in
-        /// XML\FATTURE_CON_INVIO_MANUALE under the program path; the caller only checks that the
-        /// path typed in txtXmlFilePath exists. No database row is written, and the resulting SDI
-        /// id appears only in txtIDDocumento.
+        /// Manual send from the Locale tab. The file typed in txtXmlFilePath is copied into a folder
+        /// of its own under XML\FATTURE_CON_INVIO_MANUALE, and the zip is built from that folder;
+        /// the caller only checks that the path exists. No database row is written, and the
+        /// resulting SDI id appears only in txtIDDocumento.
         /// </summary>
         private void invioManualeFattura()
         {
             string idDoc = "";
             string Id = txtUser.Text;
             string Progressivo = txtPassword.Text;
-            string cartellaPerGreenZip = clsModulo.getPathPrg() + @"\XML\FATTURE_CON_INVIO_MANUALE";
+            string cartellaPerGreenZip = clsModulo.getPathPrg() + @"\XML\FATTURE_CON_INVIO_MANUALE\" + DateTime.Now.ToString("dd-MM-yyyy-HH-mm-ss-fff");
             clsModulo.CreaCartellaTransito(cartellaPerGreenZip);
 
             string ris = "";
@@ -3536,6 +3540,7 @@ namespace GestoreSolriVikDoc
                 hub.Endpoint.Address.Headers);
             try
             {
+                File.Copy(txtXmlFilePath.Text, Path.Combine(cartellaPerGreenZip, Path.GetFileName(txtXmlFilePath.Text)));
                 string FileZip = GetNomeFileZipFatturaPA(hub, Id, Progressivo);
                 string path_absolutezip = ZippaFile(cartellaPerGreenZip, FileZip);
                 UploadFileFatturaPA(hub, Id, Progressivo, path_absolutezip);

@@ -64,13 +64,20 @@ namespace GestoreSolriVikDoc.Tests
         }
 
         [Fact]
-        public void ValidazioneRiportaIlPrimoErroreDelloSchema()
+        public void ValidazioneRiportaOgniErroreDelloSchemaEOgniFileIlleggibileComeRiga()
         {
-            string xsd = Path.Combine(Ambiente.Prg, "XSD", "schema.xsd"), msg = "";
+            string xsd = Path.Combine(Ambiente.Prg, "XSD", "schema.xsd"), msg = "", vuoto = Path.Combine(Ambiente.Work, "vuoto.xml");
             Assert.True(clsFatturaXMLValidazione.Validate(ref msg, Path.Combine(Ambiente.Dati, "fattura_attiva.xml"), xsd));
             Assert.Equal(0, clsFatturaXMLValidazione.TableErrori.Rows.Count);
             clsFatturaXMLValidazione.Validate(ref msg, Path.Combine(Ambiente.Dati, "fattura_non_valida.xml"), xsd);
-            Assert.Equal(1, clsFatturaXMLValidazione.TableErrori.Rows.Count);
+            Assert.Equal(2, clsFatturaXMLValidazione.TableErrori.Rows.Count);
+            File.WriteAllText(vuoto, "");   // an error with no line
+            foreach (var coppia in new[] { new[] { vuoto, xsd }, new[] { Path.Combine(Ambiente.Work, "manca.xml"), xsd },
+                new[] { Path.Combine(Ambiente.Dati, "fattura_attiva.xml"), Path.Combine(Ambiente.Work, "manca.xsd") } })
+            {
+                Assert.True(clsFatturaXMLValidazione.Validate(ref msg, coppia[0], coppia[1]));
+                Assert.Equal(1, clsFatturaXMLValidazione.TableErrori.Rows.Count);
+            }
         }
 
         [Fact]
@@ -86,6 +93,12 @@ namespace GestoreSolriVikDoc.Tests
             doc.Load(xml);
             Assert.Equal("Y29udGVudXRvIGFsbGVnYXRv", doc.SelectSingleNode("//Attachment").InnerText);
             clsFatturaXml.allega_file_TO_xml(Path.Combine(dir, "manca.txt"), "allegato.txt", xml);   // unreadable: file unchanged
+            doc.Load(xml);
+            Assert.Equal("Y29udGVudXRvIGFsbGVnYXRv", doc.SelectSingleNode("//Attachment").InnerText);
+
+            File.WriteAllText(xml, File.ReadAllText(Path.Combine(Ambiente.Dati, "fattura_attiva.xml"))   // a block with a description too
+                .Replace("<Attachment/>", "<DescrizioneAttachment>rapportino</DescrizioneAttachment><Attachment/>"));
+            clsFatturaXml.allega_file_TO_xml(all, "allegato.txt", xml);
             doc.Load(xml);
             Assert.Equal("Y29udGVudXRvIGFsbGVnYXRv", doc.SelectSingleNode("//Attachment").InnerText);
         }

@@ -20,6 +20,7 @@ namespace GestoreSolriVikDoc.Tests
             foreach (var nome in new[] { "TF_I.xml", "TF_V.xml", "TF_H.xml", "TF_F.xml", "TF_G.xml" })
                 File.Copy(Path.Combine(Ambiente.Dati, "fattura_attiva.xml"), Path.Combine(ftp, nome), true);
             File.Copy(Path.Combine(Ambiente.Dati, "fattura_non_valida.xml"), Path.Combine(ftp, "TF_KO.xml"), true);
+            File.WriteAllText(Path.Combine(ftp, "TF_ROTTO.xml"), File.ReadAllText(Path.Combine(Ambiente.Dati, "fattura_attiva.xml")).Replace("</Numero>", "</Numer>"));
             File.WriteAllText(Path.Combine(ftp, "allegato.txt"), "contenuto allegato");
             string xml = Path.Combine(Ambiente.Prg, "XML");
             if (Directory.Exists(xml))
@@ -77,7 +78,7 @@ namespace GestoreSolriVikDoc.Tests
         }
 
         [Fact]
-        public void ConvalidaMostraEsitoOppurePrimoErroreConLaSuaRiga()
+        public void ConvalidaMostraEsitoOppureOgniErroreDelloSchemaOppureLaRigaDelFileMalformato()
         {
             System.Func<string, string> convalida = file =>
             {
@@ -88,9 +89,11 @@ namespace GestoreSolriVikDoc.Tests
             };
             Assert.Contains("Validazione non ha riscontrato problemi", convalida("TF_H.xml"));
             string ko = convalida("TF_KO.xml");
-            Assert.Contains("ERRORE NR.1", ko);
+            Assert.Contains("ERRORE NR.2", ko);
+            Assert.DoesNotContain("ERRORE NR.3", ko);
+            ko = convalida("TF_ROTTO.xml");
             Assert.DoesNotContain("ERRORE NR.2", ko);
-            Assert.Contains("INIZIO ERRORE--> \r\n        <ImportoTotaleDocumento>183.00", ko);
+            Assert.Contains("INIZIO ERRORE--> \r\n        <Numero>12</Numer>", ko);
         }
 
         [Fact]

@@ -83,7 +83,7 @@ namespace GestoreSolriVikDoc.Tests
                 Assert.Equal(new object[] { "4", "S", 0m }, new[] { r["FESTS"].ToString(), r["FERKA"].ToString(), r["FEIDO"] });
                 Assert.Equal(" ", Ambiente.Riga("SELECT STFET FROM THUB.TSTBF00F WHERE PROGT=?", p)[0].ToString());
             }
-            Assert.Contains("password errati", T(Ambiente.Riga("SELECT FDMSG FROM THUB.FESID00F WHERE FDPRO=1 AND FDIDO=0"), "FDMSG"));
+            Assert.StartsWith("error: codice cliente o password errati", T(Ambiente.Riga("SELECT FDMSG FROM THUB.FESID00F WHERE FDPRO=1 AND FDIDO=0"), "FDMSG"));   // the upload's refusal: no send
             Assert.Contains("non è una FatturaPA", T(Ambiente.Riga("SELECT FDMSG FROM THUB.FESID00F WHERE FDPRO=2 AND FDIDO=0"), "FDMSG"));
             string scarti = visti.Single(v => v.Contains("EVIDENZA DEI DOCUMENTI SCARTATI"));
             Assert.Contains("nr." + n1 + " del ", scarti);
@@ -215,13 +215,14 @@ namespace GestoreSolriVikDoc.Tests
         }
 
         [Fact]
-        public void InvioManualeMandaLaCartellaEMostraIdSdi()
+        public void InvioManualeMandaIlFileSceltoEMostraIdSdi()
         {
             string cartella = Path.Combine(Xml, "FATTURE_CON_INVIO_MANUALE");
             if (Directory.Exists(cartella)) Directory.Delete(cartella, true);
             Directory.CreateDirectory(cartella);
-            string file = Path.Combine(cartella, "manuale.xml");
-            File.Copy(Path.Combine(Ambiente.Dati, "fattura_attiva.xml"), file);
+            File.WriteAllText(Path.Combine(cartella, "vecchio.xml"), "<nonfattura/>");   // left from before: not sent
+            string file = Path.Combine(Ambiente.Work, "manuale.xml");
+            File.Copy(Path.Combine(Ambiente.Dati, "fattura_attiva.xml"), file, true);
             string id = null;
             var visti = Ambiente.Avvia(null, null, null, f =>
             {

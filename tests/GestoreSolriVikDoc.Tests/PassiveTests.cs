@@ -163,8 +163,11 @@ namespace GestoreSolriVikDoc.Tests
         public void ArchiviazioneScriveFatturaEAllegatiESegnaVista()
         {
             var id = Acquisisci();
+            Ambiente.Esegui("UPDATE TPAS.TSTFP00F SET FPARC='S' WHERE FPSDI=?", id["FP-1"]);   // flagged by the ERP: not archived
             Ambiente.Richiesta(Ditta, "ARPFATTELETR", "P1", 0, Richiesti, Utente, Pwd, Ditta + "/", id["12/2025"], "12/2025");
+            Ambiente.Richiesta(Ditta, "ARPFATTELETR", "P1", 1, Richiesti, Utente, Pwd, Ditta + "/", id["FP-1"], "FP-1");
             Ambiente.Avvia(new[] { "P1", "Q", Ditta });
+            Assert.False(File.Exists(Path.Combine(Archivio, "A" + id["FP-1"] + ".pdf")));
             Assert.StartsWith("%PDF", File.ReadAllText(Path.Combine(Archivio, "A" + id["12/2025"] + ".pdf")));
             Assert.Equal(Rapportino, File.ReadAllText(Path.Combine(Archivio, "A" + id["12/2025"] + "_ALLEGATO_02.txt")));
             Assert.Equal("1", Ambiente.Riga("SELECT FPSDO FROM TPAS.TSTFP00F WHERE FPNFA='12/2025'")[0]);
