@@ -162,7 +162,7 @@ namespace GestoreSolriVikDoc
                         // The #region and #endregion lines between each else and the next if are
                         // ignored by the compiler, so this is a single if/else chain. A statement
                         // placed between an else and its if would break the chain.
-                        if (tipo.ToUpper().Equals("I"))
+                        if (tipo.Equals("I"))
                         {
                             bool solo_creazione_xml = clsAS400.solo_creazione_xml();
                             if (solo_creazione_xml)
@@ -174,7 +174,7 @@ namespace GestoreSolriVikDoc
                         else
                         #endregion
                         #region acquisizione stato fatture attive
-                            if (tipo.ToUpper().Equals("R"))
+                            if (tipo.Equals("R"))
                         {
                             SplashScreen.UdpateTestataText("Acqu. fatturazione elettronica");
                             RichiestaStatoFattureAttive(CodiceInvio);
@@ -182,7 +182,7 @@ namespace GestoreSolriVikDoc
                         else
                         #endregion
                         #region acquisizione esito file
-                            if (tipo.ToUpper().Equals("S"))
+                            if (tipo.Equals("S"))
                         {
                             SplashScreen.UdpateTestataText("Acqu.file esiti fatturazione elettronica");
                             RichiestaEsitoFile(CodiceInvio);
@@ -190,7 +190,7 @@ namespace GestoreSolriVikDoc
                         else
                         #endregion
                         #region richiesta visualizzazione fattura attiva
-                            if (tipo.ToUpper().Equals("V"))
+                            if (tipo.Equals("V"))
                         {
                             SplashScreen.UdpateTestataText("visualizzaizone fatturazione elettronica attiva");
                             RichiestaVisualizzazioneFatturaAttiva(CodiceInvio);
@@ -198,13 +198,13 @@ namespace GestoreSolriVikDoc
                         else
                         #endregion
                         #region richiesta file fatture attive
-                            if (tipo.ToUpper().Equals("F"))
+                            if (tipo.Equals("F"))
                         {
                             SplashScreen.UdpateTestataText("richiesta file firmato fattura attiva");
                             RichiestaAcqFileAttivo(CodiceInvio, true);
                         }
                         else
-                            if (tipo.ToUpper().Equals("G"))
+                            if (tipo.Equals("G"))
                         {
                             SplashScreen.UdpateTestataText("richiesta file non firmato fattura attiva");
                             RichiestaAcqFileAttivo(CodiceInvio, false);
@@ -212,7 +212,7 @@ namespace GestoreSolriVikDoc
                         else
                         #endregion
                         #region richiesta controllo fattura attiva
-                            if (tipo.ToUpper().Equals("H"))
+                            if (tipo.Equals("H"))
                         {
                             SplashScreen.UdpateTestataText("richiesta controllo fattura");
                             RichiestaControlloFatturaAttiva(CodiceInvio);
@@ -220,7 +220,7 @@ namespace GestoreSolriVikDoc
                         else
                         #endregion
                         #region richiesta controllo contatore documenti
-                            if (tipo.ToUpper().Equals("Z"))
+                            if (tipo.Equals("Z"))
                         {
                             SplashScreen.UdpateTestataText("richiesta conteggio documenti");
                             RichiestaConteggioDocumenti(CodiceInvio);
@@ -228,7 +228,7 @@ namespace GestoreSolriVikDoc
                         else
                         #endregion
                         #region richiesta acquisizione fatture passive
-                            if (tipo.ToUpper().Equals("A"))  
+                            if (tipo.Equals("A"))  
                         {
                             SplashScreen.UdpateTestataText("Acqu. fatturazione elettronica passiva");
                             RichiestaAcquisizioneFatturePassive(CodiceInvio);
@@ -236,7 +236,7 @@ namespace GestoreSolriVikDoc
                         else
                         #endregion
                         #region richiesta visualizzazione fattura passiva
-                            if (tipo.ToUpper().Equals("B"))
+                            if (tipo.Equals("B"))
                         {
                             SplashScreen.UdpateTestataText("Visualizzazione fatturazione elettronica passiva");
                             RichiestaVisualizzazioneFatturaPassiva(CodiceInvio);
@@ -244,7 +244,7 @@ namespace GestoreSolriVikDoc
                        else
                        #endregion
                         #region aggiorna protocolli fatture passive
-                            if (tipo.ToUpper().Equals("C"))
+                            if (tipo.Equals("C"))
                         {
                             SplashScreen.UdpateTestataText("aggiornamento protocolli fattura passiva");
                             RichiestaAggiornaProtocolliFatturaPassiva(CodiceInvio);
@@ -252,13 +252,13 @@ namespace GestoreSolriVikDoc
                         else
                         #endregion
                         #region richiesta file fatture passive
-                            if (tipo.ToUpper().Equals("D"))
+                            if (tipo.Equals("D"))
                         {
                             SplashScreen.UdpateTestataText("richiesta file firmato fattura passiva");
                             RichiestaAcqFilePassiva(CodiceInvio, true);
                         }
                         else
-                            if (tipo.ToUpper().Equals("E"))
+                            if (tipo.Equals("E"))
                         {
                             SplashScreen.UdpateTestataText("richiesta file non firmato fattura passiva");
                             RichiestaAcqFilePassiva(CodiceInvio, false);
@@ -266,7 +266,7 @@ namespace GestoreSolriVikDoc
                         else
                         #endregion
                         #region richiesta stampa documenti
-                            if (tipo.ToUpper().Equals("P"))
+                            if (tipo.Equals("P"))
                         {
                             SplashScreen.UdpateTestataText("Stampa documenti");
                             RichiestaStampaFatturaPassiva(CodiceInvio);
@@ -274,7 +274,7 @@ namespace GestoreSolriVikDoc
                         else
                         #endregion
                         #region richiesta archiviazione
-                            if (tipo.ToUpper().Equals("Q"))
+                            if (tipo.Equals("Q"))
                         {
                             SplashScreen.UdpateTestataText("archiviazione documenti");
                             RichiestaArchiviazioneFatturaPassiva(CodiceInvio);
@@ -282,7 +282,7 @@ namespace GestoreSolriVikDoc
                         else
                         #endregion
                         #region controllo blocchi fatture attive
-                                if (tipo.ToUpper().Equals("X"))
+                                if (tipo.Equals("X"))
                             {
                                 SplashScreen.UdpateTestataText("Controllo blocchi");
                                 RichiestaControlloBlocchiFattureAttive(CodiceInvio);
@@ -317,8 +317,8 @@ namespace GestoreSolriVikDoc
         /// </summary>
         private void RichiestaInvioFattureAttive(string Flusso, bool solo_creazione_xml)
         {
-            string Id = "";
-            string Progressivo = "";
+            string utente = "";
+            string password = "";
             bool ricevutoFile = true;
             string cartellaPerTransito_xml = "";
             string cartellaPerConservazione_xml = "";
@@ -375,21 +375,21 @@ namespace GestoreSolriVikDoc
                         string file = dr["FEXML"].ToString().Trim();
                         string email = dr["FEMAI"].ToString().Trim();
                         string RiferimentoARicevente = dr["FERAS"].ToString().Trim();
-                        Id = dr["FEUTO"].ToString().Trim();
-                        Progressivo = dr["FEPWO"].ToString().Trim();
-                        string cliente = dr["FEPRO"].ToString().Trim();
+                        utente = dr["FEUTO"].ToString().Trim();
+                        password = dr["FEPWO"].ToString().Trim();
+                        string progressivo_fattura = dr["FEPRO"].ToString().Trim();
                         string dichAllegati = dr["FEALL"].ToString().Trim();
 
-                        // In send mode each client gets XML\<FEPRO> and XML\ALLEGATI_<FEPRO>.
+                        // In send mode each invoice gets XML\<FEPRO> and XML\ALLEGATI_<FEPRO>.
                         // Later runs for the same progressive reuse these folders, and the first
                         // one becomes the zip source.
                         if (!solo_creazione_xml)
                         {
                             cartellaPerTransito_xml =
-                                clsModulo.getPathPrg() + @"\XML\" + cliente.ToString();
+                                clsModulo.getPathPrg() + @"\XML\" + progressivo_fattura;
                             clsModulo.CreaCartellaTransito(cartellaPerTransito_xml);
                             cartellaPerTransito_allegati_xml =
-                                clsModulo.getPathPrg() + @"\XML\ALLEGATI_" + cliente.ToString();
+                                clsModulo.getPathPrg() + @"\XML\ALLEGATI_" + progressivo_fattura;
                             clsModulo.CreaCartellaTransito(cartellaPerTransito_allegati_xml);
                         }
 
@@ -435,7 +435,7 @@ namespace GestoreSolriVikDoc
                         {
                             // The copy runs after InvioFattura returns, whatever state the send
                             // ended in.
-                            InvioFattura(Flusso, cliente, RiferimentoARicevente, cartellaPerTransito_xml, Id, Progressivo, email);
+                            InvioFattura(Flusso, progressivo_fattura, RiferimentoARicevente, cartellaPerTransito_xml, utente, password, email);
                             // FIX Mar 2021 CONSERVA FILE
                             clsModulo.CopiaFile(downloadPath, path_for_file_input, true);
                         }
@@ -443,7 +443,7 @@ namespace GestoreSolriVikDoc
                         #region aggiornamento db solo creazione xml
                         // In build-only mode the outcome is recorded per row; see solo_creato_xml.
                         if (solo_creazione_xml)
-                            solo_creato_xml(Flusso, cliente, ricevutoFile);
+                            solo_creato_xml(Flusso, progressivo_fattura, ricevutoFile);
                         #endregion
                     }
                     // Only build-only mode offers to open the folder. The transit folder there is
@@ -477,10 +477,10 @@ namespace GestoreSolriVikDoc
                 {
                     foreach (DataRow dr in datiFusso.Rows)
                     {
-                        string cliente = dr["FEPRO"].ToString().Trim();
+                        string progressivo_fattura = dr["FEPRO"].ToString().Trim();
                         if (MsgScarto != "")
                             MsgScarto += "\n";
-                        MsgScarto += "fattura scartata " + clsAS400.RecuperaDatiFatturaAttivaDaProgressivo("", cliente, Flusso);
+                        MsgScarto += "fattura scartata " + clsAS400.RecuperaDatiFatturaAttivaDaProgressivo("", progressivo_fattura, Flusso);
                     }
                 }
             }
@@ -674,7 +674,7 @@ namespace GestoreSolriVikDoc
                         "",
                         "",
                         "",
-                        s.ToString(),
+                        s,
                         "",
                         true);
                     }
@@ -699,7 +699,7 @@ namespace GestoreSolriVikDoc
                         "",
                         "",
                         "",
-                      ex.Message.ToString() + " stack trace " + ex.StackTrace,
+                      ex.Message + " stack trace " + ex.StackTrace,
                       "",
                       true);
             }
@@ -759,7 +759,7 @@ namespace GestoreSolriVikDoc
                 int currRetry = 0;
 
                 // Ogni n chunk calcola la dimensione, seconde dell'upload, basandosi sulla velocità di trasmissione.
-                int framematematicasizeCalcRate = 15;
+                int chunkSizeCalcRate = 15;
 
                 long readedByte = 0;
                 int currentChunkNumber = 0;
@@ -811,7 +811,7 @@ namespace GestoreSolriVikDoc
                             }
 
                             // Calcolo la dimensione del blocco in base alla velocità.
-                            int modulo = currentChunkNumber % framematematicasizeCalcRate;
+                            int modulo = currentChunkNumber % chunkSizeCalcRate;
                             // Speed is sampled once every 15 chunks: chunks 0, 15, 30 and so on
                             // stamp the clock after their upload, and chunks 1, 16, 31 and so on
                             // measure how long that next upload took, then resize the buffer for
@@ -905,8 +905,8 @@ namespace GestoreSolriVikDoc
         /// </summary>
         private void RichiestaStatoFattureAttive(string Flusso)
         {
-            string Id = "";
-            string Progressivo = "";
+            string utente = "";
+            string password = "";
             // First pass: rows with an id (FEIDO>0), FERKA 'S' and state "3".
             string sqlNuova = "SELECT * FROM " + clsModulo.ditta.Trim() +
                 ".FESIT00F " +
@@ -921,13 +921,13 @@ namespace GestoreSolriVikDoc
                     foreach (DataRow dr in datiFusso.Rows)
                     {
                         #region dati flusso
-                        Id = dr["FEUTO"].ToString().Trim();
-                        Progressivo = dr["FEPWO"].ToString().Trim();
-                        string cliente = dr["FEPRO"].ToString().Trim();
+                        utente = dr["FEUTO"].ToString().Trim();
+                        password = dr["FEPWO"].ToString().Trim();
+                        string progressivo_fattura = dr["FEPRO"].ToString().Trim();
                         string id_doc = dr["FEIDO"].ToString().Trim();
                         string Flusso_riga = dr["FEINV"].ToString().Trim();
                         #endregion
-                        StsFattura(Flusso, Flusso_riga, cliente, id_doc, Id, Progressivo);
+                        StsFattura(Flusso, Flusso_riga, progressivo_fattura, id_doc, utente, password);
                     }
                     #endregion
                 }
@@ -948,13 +948,13 @@ namespace GestoreSolriVikDoc
                     foreach (DataRow dr in datiFusso.Rows)
                     {
                         #region dati flusso
-                        Id = dr["FEUTO"].ToString().Trim();
-                        Progressivo = dr["FEPWO"].ToString().Trim();
-                        string cliente = dr["FEPRO"].ToString().Trim();
+                        utente = dr["FEUTO"].ToString().Trim();
+                        password = dr["FEPWO"].ToString().Trim();
+                        string progressivo_fattura = dr["FEPRO"].ToString().Trim();
                         string id_doc = dr["FEIDO"].ToString().Trim();
                         string Flusso_riga = dr["FEINV"].ToString().Trim();
                         #endregion
-                        StsFattura(Flusso, Flusso_riga, cliente, id_doc, Id, Progressivo);
+                        StsFattura(Flusso, Flusso_riga, progressivo_fattura, id_doc, utente, password);
                     }
                     #endregion
                 }
@@ -1277,16 +1277,16 @@ namespace GestoreSolriVikDoc
                 // requisiti obbligatori per visualizzazione
                 string cartella = drFat["FECAR"].ToString().Trim();
                 string file = drFat["FEXML"].ToString().Trim();
-                string Id = drFat["FEUTO"].ToString().Trim();
-                string Progressivo = drFat["FEPWO"].ToString().Trim();
+                string utente = drFat["FEUTO"].ToString().Trim();
+                string password = drFat["FEPWO"].ToString().Trim();
                 string dichAllegati = drFat["FEALL"].ToString().Trim();
-                string cliente = drFat["FEPRO"].ToString().Trim();
+                string progressivo_fattura = drFat["FEPRO"].ToString().Trim();
 
                 string vers_home_directory_locale_xml =
-                        clsModulo.getPathPrg() + @"\XML\" + cliente.ToString();
+                        clsModulo.getPathPrg() + @"\XML\" + progressivo_fattura;
                 clsModulo.CreaCartellaTransito(vers_home_directory_locale_xml);
                 string cartellaPerDownloadAllegato =
-                        clsModulo.getPathPrg() + @"\XML\ALLEGATI_" + cliente.ToString();
+                        clsModulo.getPathPrg() + @"\XML\ALLEGATI_" + progressivo_fattura;
                 clsModulo.CreaCartellaTransito(cartellaPerDownloadAllegato);
 
                 string cartellaconfile = cartella + file;
@@ -1321,14 +1321,14 @@ namespace GestoreSolriVikDoc
                     if (!File.Exists(pathXSLT)) pathXSLT = clsModulo.getPathPrg() + @"\XSLT\" + NomeFoglioStile.Trim() + ".xslt";
 
                     byte[] fileInputByte = System.IO.File.ReadAllBytes(downloadPath);
-                    string output_xml = clsModulo.CREA_FILE(fileInputByte, "FATTURA_" + cliente + ".xml");
+                    string output_xml = clsModulo.CREA_FILE(fileInputByte, "FATTURA_" + progressivo_fattura + ".xml");
                     string path_for_file_output = output_xml.Replace(".xml", ".html");
                     bool tutto_ok = clsModulo.TrasformaXML_XSLT_TO_HTML(Flusso,
                         output_xml, pathXSLT, path_for_file_output);
                     if (tutto_ok)
                     {
                         #region anteprima inizio
-                        clsModulo.ANTEPRIMA_FILE(path_for_file_output, cliente, false, "");
+                        clsModulo.ANTEPRIMA_FILE(path_for_file_output, progressivo_fattura, false, "");
                         // FIX NOV 2016 BUG RINCORRENTE DI STAMPA E anteprima
                         clsModulo.ok_allegato = false;
                         // ok_allegato is cleared first and read after the form is built, so the
@@ -1396,7 +1396,7 @@ namespace GestoreSolriVikDoc
         }
         private void ControlloFatturaAttiva(string Flusso, DataRow drFat)
         {
-            bool ok_error = false;
+            bool validazione_eseguita = false;
             string msg_errore = "";
             try
             {
@@ -1405,16 +1405,16 @@ namespace GestoreSolriVikDoc
                 // requisiti obbligatori per visualizzazione
                 string cartella = drFat["FECAR"].ToString().Trim();
                 string file = drFat["FEXML"].ToString().Trim();
-                string Id = drFat["FEUTO"].ToString().Trim();
-                string Progressivo = drFat["FEPWO"].ToString().Trim();
+                string utente = drFat["FEUTO"].ToString().Trim();
+                string password = drFat["FEPWO"].ToString().Trim();
                 string dichAllegati = drFat["FEALL"].ToString().Trim();
-                string cliente = drFat["FEPRO"].ToString().Trim();
+                string progressivo_fattura = drFat["FEPRO"].ToString().Trim();
 
                 string vers_home_directory_locale_xml =
-                        clsModulo.getPathPrg() + @"\XML\" + cliente.ToString();
+                        clsModulo.getPathPrg() + @"\XML\" + progressivo_fattura;
                 clsModulo.CreaCartellaTransito(vers_home_directory_locale_xml);
                 string cartellaPerDownloadAllegato =
-                         clsModulo.getPathPrg() + @"\XML\ALLEGATI_" + cliente.ToString();
+                         clsModulo.getPathPrg() + @"\XML\ALLEGATI_" + progressivo_fattura;
                 clsModulo.CreaCartellaTransito(cartellaPerDownloadAllegato);
                 string path_file_xsd = clsModulo.getPathPrg() + @"\XSD\schema.xsd";
 
@@ -1447,16 +1447,16 @@ namespace GestoreSolriVikDoc
                     // When Validate returns true, msg_errore is shown in the validation dialog.
                     // When it returns false, only a generic message is shown and msg_errore is not
                     // displayed.
-                    ok_error = clsFatturaXMLValidazione.Validate(
+                    validazione_eseguita = clsFatturaXMLValidazione.Validate(
                         ref msg_errore,
                         downloadPath,
                         path_file_xsd);
                     SplashScreen.UdpateTestataText("        validazione xml finita        ");
                     // The splash is closed before either dialog opens.
                     clsModulo.ChiudiSplashScreen("");
-                    if (ok_error)
+                    if (validazione_eseguita)
                     {
-                        string linkZoomUp = @"http://sdi.fatturapa.gov.it/SdI2FatturaPAWeb/AccediAlServizioAction.do?pagina=controlla_fattura";
+                        string linkControlloSdi = @"http://sdi.fatturapa.gov.it/SdI2FatturaPAWeb/AccediAlServizioAction.do?pagina=controlla_fattura";
                         frmMessaggi frmMsgErr = new frmMessaggi(
                             0,
                             0,
@@ -1466,7 +1466,7 @@ namespace GestoreSolriVikDoc
                             false,
                             "MAX",
                             true,
-                            linkZoomUp,
+                            linkControlloSdi,
                             true);
                         frmMsgErr.TopMost = true;
                         frmMsgErr.ShowDialog();
@@ -1493,10 +1493,10 @@ namespace GestoreSolriVikDoc
             {
                 // This empties the whole FECON00F table of the company, not just this flow, and it
                 // does so even when no CONTEGGIODOCUMENTI row is found.
-                string sqlNuova1 = "DELETE FROM " + clsModulo.ditta.Trim() + ".FECON00F";
-                DataTable datiFusso1 = clsModulo.datiTabODBC(sqlNuova1);
-                string Id = "";
-                string Progressivo = "";
+                string sqlCancella = "DELETE FROM " + clsModulo.ditta.Trim() + ".FECON00F";
+                clsModulo.datiTabODBC(sqlCancella);
+                string utente = "";
+                string password = "";
                 string sqlNuova = "SELECT * FROM " + clsModulo.ditta.Trim() +
                      ".FESIT00F " +
                     " WHERE  FETRI='CONTEGGIODOCUMENTI' AND  FEINV='" + TestoSql(Flusso) + "'";
@@ -1515,14 +1515,14 @@ namespace GestoreSolriVikDoc
                             foreach (DataRow dr in datiFusso.Rows)
                             {
                                 // campi da spostare in config
-                                Id = dr["FEUTO"].ToString().Trim();
-                                Progressivo = dr["FEPWO"].ToString().Trim();
+                                utente = dr["FEUTO"].ToString().Trim();
+                                password = dr["FEPWO"].ToString().Trim();
                                 #region conteggio documenti
                                 // Each row is counted twice, once for ordinary invoices and once
                                 // for pro forma ones. Each pass writes FECON00F rows whose
                                 // proforma field is "S" or blank.
-                                ConteggioDocumenti(Flusso, Id, Progressivo, false);
-                                ConteggioDocumenti(Flusso, Id, Progressivo, true);
+                                ConteggioDocumenti(Flusso, utente, password, false);
+                                ConteggioDocumenti(Flusso, utente, password, true);
                                 #endregion
                             }
                         }
@@ -1563,14 +1563,14 @@ namespace GestoreSolriVikDoc
                 // Filter data.
                 var filter = new ElectronicInvoiceStateCountersFilter();
                 // Ultimi 2 anni
-                int anno = DateTime.Now.Year - 1;
+                int anno_inizio = DateTime.Now.Year - 1;
                 // The window runs from January of last year to December of this year: a run in
                 // year Y asks for Y-1/01 to Y/12.
-                int anno2 = DateTime.Now.Year;
-                filter.YearStart = Int16.Parse(anno.ToString());
-                filter.MonthStart = byte.Parse("1");
-                filter.YearEnd = Int16.Parse(anno2.ToString());
-                filter.MonthEnd = byte.Parse("12");
+                int anno_fine = DateTime.Now.Year;
+                filter.YearStart = (short)anno_inizio;
+                filter.MonthStart = 1;
+                filter.YearEnd = (short)anno_fine;
+                filter.MonthEnd = 12;
                 filter.ProformaInvoice = Proforma;
 
                 // Send request.
@@ -1649,8 +1649,8 @@ namespace GestoreSolriVikDoc
                 #region dati passati dal flusso
                 string cartella = drFat["FECAR"].ToString().Trim();
                 string file = drFat["FEXML"].ToString().Trim();
-                string Id = drFat["FEUTO"].ToString().Trim();
-                string Progressivo = drFat["FEPWO"].ToString().Trim();
+                string utente = drFat["FEUTO"].ToString().Trim();
+                string password = drFat["FEPWO"].ToString().Trim();
                 string id_sdi_attr = drFat["FESDI"].ToString().Trim();
                 string nome_fatt = drFat["FENFA"].ToString().Trim();
                 #endregion
@@ -1673,7 +1673,7 @@ namespace GestoreSolriVikDoc
 
                 //Richiesta Fattura Inviate
                 PDocUpdate_HUB.GetFattureRequest request = new PDocUpdate_HUB.GetFattureRequest();
-                PDocUpdate_HUB.Fattura fattura = hub.GetFatturaDisinbustata(Id, Encoding.Default.GetBytes(Progressivo), "", long.Parse(id_sdi_attr));
+                PDocUpdate_HUB.Fattura fattura = hub.GetFatturaDisinbustata(utente, Encoding.Default.GetBytes(password), "", long.Parse(id_sdi_attr));
 
                 if (fattura.FileFattura != null && fattura.FileFattura.Length > 0)
                 {
@@ -1699,7 +1699,7 @@ namespace GestoreSolriVikDoc
                         estensione = ".pdf";
                         // The PDF is requested without attachments, and only the first returned
                         // file is used. A null result leaves tutto_ok false.
-                        fileInputByte = getSingolaFatturaPassivaPdf(Flusso, Id, Progressivo, hub, fattura.DatiFattura, NomeFoglioStile);
+                        fileInputByte = getSingolaFatturaPassivaPdf(Flusso, utente, password, hub, fattura.DatiFattura, NomeFoglioStile);
                         if (fileInputByte != null)
                         {
                             path_for_file_output = clsModulo.CREA_FILE(
@@ -1920,8 +1920,8 @@ namespace GestoreSolriVikDoc
                 #region dati passati dal flusso
                 string cartella = drFat["FECAR"].ToString().Trim();
                 string file = drFat["FEXML"].ToString().Trim();
-                string Id = drFat["FEUTO"].ToString().Trim();
-                string Progressivo = drFat["FEPWO"].ToString().Trim();
+                string utente = drFat["FEUTO"].ToString().Trim();
+                string password = drFat["FEPWO"].ToString().Trim();
                 id_sdi_attr = drFat["FESDI"].ToString().Trim();
                 nome_fatt = drFat["FENFA"].ToString().Trim();
                 #endregion
@@ -1937,18 +1937,17 @@ namespace GestoreSolriVikDoc
                 long id_sdi_da_ricercare = long.Parse(id_sdi_attr);
                 // GetFattura is called only to obtain DatiFattura; the PDFs come from the second
                 // call below.
-                PDocUpdate_HUB.Fattura fattura = hub.GetFattura(Id, Encoding.Default.GetBytes(Progressivo), "", id_sdi_da_ricercare);
+                PDocUpdate_HUB.Fattura fattura = hub.GetFattura(utente, Encoding.Default.GetBytes(password), "", id_sdi_da_ricercare);
                 if (fattura != null)
                 {
-                    PDocUpdate_HUB.DatiFattura DatiFattura = new PDocUpdate_HUB.DatiFattura();
-                    DatiFattura = fattura.DatiFattura;
+                    PDocUpdate_HUB.DatiFattura DatiFattura = fattura.DatiFattura;
                     var filter = new PDocUpdate_HUB.ElectronicInvoiceFilterPdf();
                     filter.IdSdi = DatiFattura.IdSdi;
                     filter.CodiceUfficio = DatiFattura.CodiceUfficio;
                     filter.FileType = PDocUpdate_HUB.TipoFile.FatturaPassiva;
                     filter.GetAttachments = ok_allegati;
                     filter.SimplifiedView = ok_semplificato; // stampa fattura semplificata
-                    var response = hub.GetElectronicInvoiceToPdf(Id, Encoding.Default.GetBytes(Progressivo), filter);
+                    var response = hub.GetElectronicInvoiceToPdf(utente, Encoding.Default.GetBytes(password), filter);
 
                     if (response.Files.Length > 0 && response.Files != null)
                     {
@@ -1967,7 +1966,7 @@ namespace GestoreSolriVikDoc
                             {
                                 // FIX 2016-09 errore estensione non rispettata
                                 // è necessario ricercarla dal file
-                                PDocUpdate_HUB.Fattura fatturaDisbust = hub.GetFatturaDisinbustata(Id, Encoding.Default.GetBytes(Progressivo), "", fattura.DatiFattura.IdSdi);
+                                PDocUpdate_HUB.Fattura fatturaDisbust = hub.GetFatturaDisinbustata(utente, Encoding.Default.GetBytes(password), "", fattura.DatiFattura.IdSdi);
                                 if (fatturaDisbust != null)
                                 {
                                     XmlDocument doc = clsModulo.getXmlDoc(fatturaDisbust.FileFattura);
@@ -2109,8 +2108,8 @@ namespace GestoreSolriVikDoc
                 #region dati passati dal flusso
                 string cartella = drFat["FECAR"].ToString().Trim();
                 string file = drFat["FEXML"].ToString().Trim();
-                string Id = drFat["FEUTO"].ToString().Trim();
-                string Progressivo = drFat["FEPWO"].ToString().Trim();
+                string utente = drFat["FEUTO"].ToString().Trim();
+                string password = drFat["FEPWO"].ToString().Trim();
                 id_sdi_attr = drFat["FESDI"].ToString().Trim();
                 nome_fatt = drFat["FENFA"].ToString().Trim();
                 #endregion
@@ -2124,18 +2123,17 @@ namespace GestoreSolriVikDoc
                     hub.Endpoint.Address.Headers);
 
                 long id_sdi_da_ricercare = long.Parse(id_sdi_attr);
-                PDocUpdate_HUB.Fattura fattura = hub.GetFattura(Id, Encoding.Default.GetBytes(Progressivo), "", id_sdi_da_ricercare);
+                PDocUpdate_HUB.Fattura fattura = hub.GetFattura(utente, Encoding.Default.GetBytes(password), "", id_sdi_da_ricercare);
                 if (fattura != null)
                 {
-                    PDocUpdate_HUB.DatiFattura DatiFattura = new PDocUpdate_HUB.DatiFattura();
-                    DatiFattura = fattura.DatiFattura;
+                    PDocUpdate_HUB.DatiFattura DatiFattura = fattura.DatiFattura;
                     var filter = new PDocUpdate_HUB.ElectronicInvoiceFilterPdf();
                     filter.IdSdi = DatiFattura.IdSdi;
                     filter.CodiceUfficio = DatiFattura.CodiceUfficio;
                     filter.FileType = PDocUpdate_HUB.TipoFile.FatturaPassiva;
                     filter.GetAttachments = ok_allegati;
                     filter.SimplifiedView = ok_semplificato;
-                    var response = hub.GetElectronicInvoiceToPdf(Id, Encoding.Default.GetBytes(Progressivo), filter);
+                    var response = hub.GetElectronicInvoiceToPdf(utente, Encoding.Default.GetBytes(password), filter);
 
                     if (response.Files.Length > 0 && response.Files != null)
                     {
@@ -2148,7 +2146,7 @@ namespace GestoreSolriVikDoc
                             // estensione sconosciuta: la ricavo dall'xml della fattura
                             if (estensione_or.Equals(""))
                             {
-                                PDocUpdate_HUB.Fattura fatturaDisbust = hub.GetFatturaDisinbustata(Id, Encoding.Default.GetBytes(Progressivo), "", fattura.DatiFattura.IdSdi);
+                                PDocUpdate_HUB.Fattura fatturaDisbust = hub.GetFatturaDisinbustata(utente, Encoding.Default.GetBytes(password), "", fattura.DatiFattura.IdSdi);
                                 if (fatturaDisbust != null)
                                 {
                                     XmlDocument doc = clsModulo.getXmlDoc(fatturaDisbust.FileFattura);
@@ -2463,8 +2461,8 @@ namespace GestoreSolriVikDoc
                 #region dati passati dal flusso
                 string cartella = drFat["FECAR"].ToString().Trim();
                 string file = drFat["FEXML"].ToString().Trim();
-                string Id = drFat["FEUTO"].ToString().Trim();
-                string Progressivo = drFat["FEPWO"].ToString().Trim();
+                string utente = drFat["FEUTO"].ToString().Trim();
+                string password = drFat["FEPWO"].ToString().Trim();
                 string id_sdi_attr = drFat["FESDI"].ToString().Trim();
                 string nome_fatt = drFat["FENFA"].ToString().Trim();
                 #endregion
@@ -2474,11 +2472,11 @@ namespace GestoreSolriVikDoc
                     hub.Endpoint.Address.Identity,
                     hub.Endpoint.Address.Headers);
 
-                PDocUpdate_HUB.Fattura fattura = new PDocUpdate_HUB.Fattura();
+                PDocUpdate_HUB.Fattura fattura;
                 if (fileFirmati)
-                    fattura = hub.GetFattura(Id, Encoding.Default.GetBytes(Progressivo), "", long.Parse(id_sdi_attr));
+                    fattura = hub.GetFattura(utente, Encoding.Default.GetBytes(password), "", long.Parse(id_sdi_attr));
                 else
-                    fattura = hub.GetFatturaDisinbustata(Id, Encoding.Default.GetBytes(Progressivo), "", long.Parse(id_sdi_attr));
+                    fattura = hub.GetFatturaDisinbustata(utente, Encoding.Default.GetBytes(password), "", long.Parse(id_sdi_attr));
 
                 if (fattura.FileFattura != null && fattura.FileFattura.Length > 0)
                 {
@@ -2521,8 +2519,8 @@ namespace GestoreSolriVikDoc
                 #region dati passati dal flusso
                 string cartella = drFat["FECAR"].ToString().Trim();
                 string file = drFat["FEXML"].ToString().Trim();
-                string Id = drFat["FEUTO"].ToString().Trim();
-                string Progressivo = drFat["FEPWO"].ToString().Trim();
+                string utente = drFat["FEUTO"].ToString().Trim();
+                string password = drFat["FEPWO"].ToString().Trim();
                 string id_doc = drFat["FEIDO"].ToString().Trim();
                 string nome_fatt = drFat["FENFA"].ToString().Trim();
                 #endregion
@@ -2531,7 +2529,7 @@ namespace GestoreSolriVikDoc
                     new Uri(clsModulo.IndirizzoWebserviceFatturaAttiva),
                     hub.Endpoint.Address.Identity,
                     hub.Endpoint.Address.Headers);
-                Auth authHelper = new Auth() { CustomerCode = Id, Password = Encoding.Default.GetBytes(Progressivo) };
+                Auth authHelper = new Auth() { CustomerCode = utente, Password = Encoding.Default.GetBytes(password) };
                 var richiesta = new FileInvoice();
                 richiesta.IdSdi = long.Parse(id_doc);
                 // ExtractionP7M is the opposite of fileFirmati: signed files are requested as they
@@ -2588,16 +2586,16 @@ namespace GestoreSolriVikDoc
                 string cartella = drFat["FECAR"].ToString().Trim();
                 string file = drFat["FEXML"].ToString().Trim();
                 string nome_fatt = drFat["FENFA"].ToString().Trim();
-                string Id = drFat["FEUTO"].ToString().Trim();
-                string Progressivo = drFat["FEPWO"].ToString().Trim();
+                string utente = drFat["FEUTO"].ToString().Trim();
+                string password = drFat["FEPWO"].ToString().Trim();
                 string dichAllegati = drFat["FEALL"].ToString().Trim();
-                string cliente = drFat["FEPRO"].ToString().Trim();
+                string progressivo_fattura = drFat["FEPRO"].ToString().Trim();
 
                 string vers_home_directory_locale_xml =
-                        clsModulo.getPathPrg() + @"\XML\" + cliente.ToString();
+                        clsModulo.getPathPrg() + @"\XML\" + progressivo_fattura;
                 clsModulo.CreaCartellaTransito(vers_home_directory_locale_xml);
                 string cartellaPerDownloadAllegato =
-                        clsModulo.getPathPrg() + @"\XML\ALLEGATI_" + cliente.ToString();
+                        clsModulo.getPathPrg() + @"\XML\ALLEGATI_" + progressivo_fattura;
                 clsModulo.CreaCartellaTransito(cartellaPerDownloadAllegato);
 
                 string cartellaconfile = cartella + file;
@@ -2712,8 +2710,7 @@ namespace GestoreSolriVikDoc
                 PDocUpdate_HUB.Fattura fattura = hub.GetFattura(utente, Encoding.Default.GetBytes(password), "", id_sdi_da_ricercare);
                 if (fattura != null)
                 {
-                    PDocUpdate_HUB.DatiFattura DatiFattura = new PDocUpdate_HUB.DatiFattura();
-                    DatiFattura = fattura.DatiFattura;
+                    PDocUpdate_HUB.DatiFattura DatiFattura = fattura.DatiFattura;
                     foreach (PDocUpdate_HUB.CorpoFattura corpo in DatiFattura.ListaCorpiFattura)
                     {
                         string codice_ufficio = DatiFattura.CodiceUfficio;
@@ -2878,8 +2875,7 @@ namespace GestoreSolriVikDoc
                 #endregion
                 for (int i = 0; i < elencoFatture.Length; i++)
                 {
-                    PDocUpdate_HUB.DatiFattura DatiFattura = new PDocUpdate_HUB.DatiFattura();
-                    DatiFattura = elencoFatture[i];
+                    PDocUpdate_HUB.DatiFattura DatiFattura = elencoFatture[i];
                     // One invoice file can hold several bodies. Each body is handled as its own
                     // document, sharing the invoice's SDI id.
                     foreach (PDocUpdate_HUB.CorpoFattura corpo in DatiFattura.ListaCorpiFattura)
@@ -3104,7 +3100,7 @@ namespace GestoreSolriVikDoc
                     // This first filter keeps every invoice whose number contains the searched
                     // number anywhere, so "12" also picks up "112" and "12/A". Only entries whose
                     // trimmed number is exactly equal are counted below.
-                    var fattureTrovate = response.ElectronicInvoices.Where(ElectronicInvoice => ElectronicInvoice.NumeroFattura.Contains(numero_find));
+                    var fattureTrovate = response.ElectronicInvoices.Where(fattura => fattura.NumeroFattura.Contains(numero_find));
                     foreach (var item in fattureTrovate)
                     {
                         SplashScreenThreaded.SplashScreen.UdpateTestataText(" controllo fattura in corso ");
@@ -3527,8 +3523,8 @@ namespace GestoreSolriVikDoc
         private void invioManualeFattura()
         {
             string idDoc = "";
-            string Id = txtUser.Text;
-            string Progressivo = txtPassword.Text;
+            string utente = txtUser.Text;
+            string password = txtPassword.Text;
             string cartellaPerGreenZip = clsModulo.getPathPrg() + @"\XML\FATTURE_CON_INVIO_MANUALE\" + DateTime.Now.ToString("dd-MM-yyyy-HH-mm-ss-fff");
             clsModulo.CreaCartellaTransito(cartellaPerGreenZip);
 
@@ -3541,12 +3537,12 @@ namespace GestoreSolriVikDoc
             try
             {
                 File.Copy(txtXmlFilePath.Text, Path.Combine(cartellaPerGreenZip, Path.GetFileName(txtXmlFilePath.Text)));
-                string FileZip = GetNomeFileZipFatturaPA(hub, Id, Progressivo);
+                string FileZip = GetNomeFileZipFatturaPA(hub, utente, password);
                 string path_absolutezip = ZippaFile(cartellaPerGreenZip, FileZip);
-                UploadFileFatturaPA(hub, Id, Progressivo, path_absolutezip);
+                UploadFileFatturaPA(hub, utente, password, path_absolutezip);
 
 
-                Auth authHelper = new Auth() { CustomerCode = Id, Password = Encoding.Default.GetBytes(Progressivo) };
+                Auth authHelper = new Auth() { CustomerCode = utente, Password = Encoding.Default.GetBytes(password) };
 
                 var sendInvoice = new GestoreSolriVikDoc.ADocUpdate_HUB.SendInvoice
                 {
@@ -3555,7 +3551,7 @@ namespace GestoreSolriVikDoc
                 };
                 sendInvoice.paramInfo = new Info()
                 {
-                    IdUser = Id,
+                    IdUser = utente,
                     FiscalCode = "",
                     Application = "invio fatturazione telverel(manuale)"
                 };
@@ -3973,24 +3969,24 @@ namespace GestoreSolriVikDoc
         /// </summary>
         private void txtXmlFilePath_DoubleClick(object sender, EventArgs e)
         {
-            var FileDialog = new OpenFileDialog();
-            FileDialog.Filter = "xml files (*.xml)|*.xml|pdf files (*.pdf)|*.pdf|tutti files (*.*)|*.*";
-            FileDialog.Title = "seleziona File";
-            if (FileDialog.ShowDialog() == DialogResult.OK)
+            var dialogoFile = new OpenFileDialog();
+            dialogoFile.Filter = "xml files (*.xml)|*.xml|pdf files (*.pdf)|*.pdf|tutti files (*.*)|*.*";
+            dialogoFile.Title = "seleziona File";
+            if (dialogoFile.ShowDialog() == DialogResult.OK)
             {
-                txtXmlFilePath.Text = FileDialog.FileName;
+                txtXmlFilePath.Text = dialogoFile.FileName;
             }
         }
 
         private void button2_Click_1(object sender, EventArgs e)
         {
 
-            List<string> L = new List<string>();
-            L.Add(@"C:\temp\test\RISULTATO\PAGINA123.pdf");
-            L.Add(@"C:\temp\test\RISULTATO\PAGINA4.pdf");
+            List<string> listaFile = new List<string>();
+            listaFile.Add(@"C:\temp\test\RISULTATO\PAGINA123.pdf");
+            listaFile.Add(@"C:\temp\test\RISULTATO\PAGINA4.pdf");
             clsModulo.stampa_fronte_retro = true;
             clsModulo.StampanteScelta = "stampante01.example";
-            clsModulo.StampaDocumentoAllegatoMGS(L);
+            clsModulo.StampaDocumentoAllegatoMGS(listaFile);
 
 
 
