@@ -83,10 +83,10 @@ namespace GestoreSolriVikDoc
             // Flusso becomes an empty string through the "" + concatenation.
             string sqlc = "DELETE FROM " + clsModulo.ditta.Trim() + ".FESIT00F ";
             sqlc += " WHERE  FETRI='" + Tipo.Trim().Replace("'", "''") + "' AND  FEINV='" + ("" + Flusso).Replace("'", "''") + "'";
-            DataTable dt = clsModulo.datiTabODBC(sqlc);
+            clsModulo.datiTabODBC(sqlc);
         }
 
-        public static void Inserisci_FatturaPassiva_TSTPF00F(string Flusso, string id_sdi, string data_sdi, string data_fattura, string numero_fattura, string mittente_fattura, string mittente_piva, string mittente_cfi, string stato_archiviazione, string nome_xml, decimal importo_fattura, string data_protocollo, string numero_protocollo, string data_registrazione, string numero_registrazione, string sezionale, Dictionary<string, DataTable> hash)
+        public static void Inserisci_FatturaPassiva_TSTPF00F(string Flusso, string id_sdi, string data_sdi, string data_fattura, string numero_fattura, string mittente_fattura, string mittente_piva, string mittente_cfi, string stato_archiviazione, string nome_xml, decimal importo_fattura, string data_protocollo, string numero_protocollo, string data_registrazione, string numero_registrazione, string sezionale, Dictionary<string, DataTable> dettagli_fattura)
         {
             ArrayList alCampi = new ArrayList();
             ArrayList altipo = new ArrayList();
@@ -197,7 +197,7 @@ namespace GestoreSolriVikDoc
             // Keys are matched exactly and case-sensitively. A section missing from the dictionary
             // keeps its empty DataTable, so its Prepara_ loop runs over zero rows and adds no
             // columns. The header is still inserted without those fields.
-            foreach (KeyValuePair<string, DataTable> kvp in hash)
+            foreach (KeyValuePair<string, DataTable> kvp in dettagli_fattura)
             {
                 if (kvp.Key.Equals("CedentePrestatore"))
                     CedentePrestatore = kvp.Value;
@@ -412,7 +412,7 @@ namespace GestoreSolriVikDoc
             }
             catch (Exception e)
             {
-                clsModulo.LogException(e, "Prepara_DatiCassaPrevidenziale->Valore:(" + Valore + ") colonna:(" + NomeColonna + ") errore in->" + e.StackTrace.ToString(), "flusso");
+                clsModulo.LogException(e, "Prepara_DatiCassaPrevidenziale->Valore:(" + Valore + ") colonna:(" + NomeColonna + ") errore in->" + e.StackTrace, "flusso");
             }
         }
 
@@ -511,7 +511,7 @@ namespace GestoreSolriVikDoc
             }
             catch (Exception e)
             {
-                clsModulo.LogException(e, "Prepara_RappresentanteFiscale->Valore:(" + Valore + ") colonna:(" + NomeColonna + ") errore in->" + e.StackTrace.ToString(), "flusso");
+                clsModulo.LogException(e, "Prepara_RappresentanteFiscale->Valore:(" + Valore + ") colonna:(" + NomeColonna + ") errore in->" + e.StackTrace, "flusso");
             }
         }
 
@@ -584,7 +584,7 @@ namespace GestoreSolriVikDoc
             }
             catch (Exception e)
             {
-                clsModulo.LogException(e, "Prepara_TerzoIntermediarioOSoggettoEmittente->Valore:(" + Valore + ") colonna:(" + NomeColonna + ") errore in->" + e.StackTrace.ToString(), "flusso");
+                clsModulo.LogException(e, "Prepara_TerzoIntermediarioOSoggettoEmittente->Valore:(" + Valore + ") colonna:(" + NomeColonna + ") errore in->" + e.StackTrace, "flusso");
             }
         }
         public static void Prepara_CedentePrestatore(ref DataTable CedentePrestatore, ref ArrayList AlCampiTipo, ref ArrayList AlCampiNome, ref ArrayList AlCampiVal)
@@ -770,7 +770,7 @@ namespace GestoreSolriVikDoc
             }
             catch (Exception e)
             {
-                clsModulo.LogException(e, "Prepara_CedentePrestatore->Valore:(" + Valore + ") colonna:(" + NomeColonna + ") errore in->" + e.StackTrace.ToString(), "flusso");
+                clsModulo.LogException(e, "Prepara_CedentePrestatore->Valore:(" + Valore + ") colonna:(" + NomeColonna + ") errore in->" + e.StackTrace, "flusso");
             }
         }
 
@@ -877,7 +877,7 @@ namespace GestoreSolriVikDoc
             }
             catch (Exception e)
             {
-                clsModulo.LogException(e, "Prepara_DatiRiepilogo->Valore:(" + Valore + ") colonna:(" + NomeColonna + ") errore in->" + e.StackTrace.ToString(), "flusso");
+                clsModulo.LogException(e, "Prepara_DatiRiepilogo->Valore:(" + Valore + ") colonna:(" + NomeColonna + ") errore in->" + e.StackTrace, "flusso");
             }
         }
 
@@ -985,7 +985,7 @@ namespace GestoreSolriVikDoc
             }
             catch (Exception e)
             {
-                clsModulo.LogException(e, "Prepara_DatiCassaPrevidenziale->Valore:(" + Valore + ") colonna:(" + NomeColonna + ") errore in->" + e.StackTrace.ToString(), "flusso");
+                clsModulo.LogException(e, "Prepara_DatiCassaPrevidenziale->Valore:(" + Valore + ") colonna:(" + NomeColonna + ") errore in->" + e.StackTrace, "flusso");
             }
         }
 
@@ -1496,7 +1496,7 @@ namespace GestoreSolriVikDoc
     public static Boolean ArchiviaDocumentoPassivo(string IdSdi)
     {
         bool ArchiviaDocumento = false;
-        string doc = "";
+        string flagArchiviato = "";
         string sqlc = "SELECT FPARC FROM " + clsModulo.ditta.Trim() + ".TSTFP00F WHERE FPSDI=" + Convert.ToInt64(IdSdi).ToString();
         DataTable dt = clsModulo.datiTabODBC(sqlc);
         if (dt != null)
@@ -1505,12 +1505,12 @@ namespace GestoreSolriVikDoc
             {
                 foreach (DataRow row in dt.Rows)
                 {
-                    doc = row["FPARC"].ToString().Trim();
+                    flagArchiviato = row["FPARC"].ToString().Trim();
 
                 }
             }
         }
-        if(!doc.Equals("S")) ArchiviaDocumento= true;
+        if(!flagArchiviato.Equals("S")) ArchiviaDocumento= true;
         return ArchiviaDocumento;
     }
 

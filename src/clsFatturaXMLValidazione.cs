@@ -17,9 +17,6 @@ namespace GestoreSolriVikDoc
             String xsdFile)
         {
             ErroriValidazione = "";
-
-            bool esito = false;
-
             // TableErrori is static and shared by every call, so it is emptied first to keep only
             // this run's errors. Its columns are built only on the first call and kept afterwards.
             TableErrori.Clear();
@@ -55,26 +52,26 @@ namespace GestoreSolriVikDoc
                     switch (reader.NodeType) 
                     {
                         case XmlNodeType.Element:
-                            int cont = reader.Depth;
+                            int profondita = reader.Depth;
 
-                            string[] errori = new string[5] { string.Empty, string.Empty, string.Empty, string.Empty,string.Empty };
+                            string[] nodo = new string[5] { string.Empty, string.Empty, string.Empty, string.Empty,string.Empty };
 
-                            errori[0] = reader.Name;
-                            errori[1] = "Elemento";
-                            errori[2] = cont.ToString();
-                            errori[4] = reader.Value;
+                            nodo[0] = reader.Name;
+                            nodo[1] = "Elemento";
+                            nodo[2] = profondita.ToString();
+                            nodo[4] = reader.Value;
                             
-                            errori[1] = "Attributo";
+                            nodo[1] = "Attributo";
 
-                            cont = cont + 1;
-                            errori[2] = cont.ToString();
+                            profondita = profondita + 1;
+                            nodo[2] = profondita.ToString();
                           
                             if (reader.HasAttributes)
                             {
                                 while (reader.MoveToNextAttribute()) 
                                 {
-                                    errori[0] = reader.Name;
-                                    errori[4] = reader.Value;
+                                    nodo[0] = reader.Name;
+                                    nodo[4] = reader.Value;
 
                                 }
                             }
@@ -90,11 +87,9 @@ namespace GestoreSolriVikDoc
             }
             catch (System.Xml.Schema.XmlSchemaValidationException exp)
             {
-                string frammento_errore_xml = "";
-
                 // The line reported by the exception is used to cut out the surrounding text of
                 // the file and show it next to the message.
-                frammento_errore_xml = DecodificaRiga(xmlFile, (int)exp.LineNumber);
+                string frammento_errore_xml = DecodificaRiga(xmlFile, exp.LineNumber);
 
                 if (frammento_errore_xml != "")
                 {
@@ -103,51 +98,45 @@ namespace GestoreSolriVikDoc
            
                 ScriviErrore(ref TableErrori, exp.Source,"XmlSchemaValidationException", exp.LineNumber.ToString(), exp.Message, frammento_errore_xml);
             }
-            catch (System.Xml.Schema.XmlSchemaInferenceException exp1)
+            catch (System.Xml.Schema.XmlSchemaInferenceException exp)
             {
-                string frammento_errore_xml = "";
-                
-                frammento_errore_xml = DecodificaRiga(xmlFile, (int)exp1.LineNumber);
+                string frammento_errore_xml = DecodificaRiga(xmlFile, exp.LineNumber);
 
                 if (frammento_errore_xml != "")
                 {
                     frammento_errore_xml = "PROBLEMA NELLA RIGA SEGUENTE-> \n \n INIZIO ERRORE--> \n" + frammento_errore_xml;
                 }
 
-                ScriviErrore(ref TableErrori, exp1.Source, "XmlSchemaValidationException", exp1.LineNumber.ToString(), exp1.Message, frammento_errore_xml);
+                ScriviErrore(ref TableErrori, exp.Source, "XmlSchemaValidationException", exp.LineNumber.ToString(), exp.Message, frammento_errore_xml);
 
             }
-            catch (System.Xml.Schema.XmlSchemaException exp2)
+            catch (System.Xml.Schema.XmlSchemaException exp)
             {
-                string frammento_errore_xml = "";
-
-                frammento_errore_xml = DecodificaRiga(xmlFile, (int)exp2.LineNumber);
+                string frammento_errore_xml = DecodificaRiga(xmlFile, exp.LineNumber);
 
                 if (frammento_errore_xml != "")
                 {
                     frammento_errore_xml = "PROBLEMA NELLA RIGA SEGUENTE-> \n \n INIZIO ERRORE--> \n" + frammento_errore_xml;
                 }
 
-                ScriviErrore(ref TableErrori, exp2.Source, "XmlSchemaException", exp2.LineNumber.ToString(), exp2.Message, frammento_errore_xml);
+                ScriviErrore(ref TableErrori, exp.Source, "XmlSchemaException", exp.LineNumber.ToString(), exp.Message, frammento_errore_xml);
             }
-            catch (System.Xml.XmlException exp3)
+            catch (System.Xml.XmlException exp)
             {
-                string frammento_errore_xml = "";
-
-                frammento_errore_xml = DecodificaRiga(xmlFile, (int)exp3.LineNumber);
+                string frammento_errore_xml = DecodificaRiga(xmlFile, exp.LineNumber);
 
                 if (frammento_errore_xml != "")
                 {
                     frammento_errore_xml = "PROBLEMA NELLA RIGA SEGUENTE-> \n \n INIZIO ERRORE--> \n" + frammento_errore_xml;
                 }
                
-                ScriviErrore(ref TableErrori, exp3.Source, "XmlSchemaValidationException", exp3.LineNumber.ToString(), exp3.Message, frammento_errore_xml);
+                ScriviErrore(ref TableErrori, exp.Source, "XmlSchemaValidationException", exp.LineNumber.ToString(), exp.Message, frammento_errore_xml);
             }
-            catch (System.Exception exp4)
+            catch (System.Exception exp)
             {
                 // Any other failure, such as an unreadable file, is recorded without a line number
                 // or fragment.
-                ScriviErrore(ref TableErrori, string.Empty, "Exception", "", exp4.Message, string.Empty);
+                ScriviErrore(ref TableErrori, string.Empty, "Exception", "", exp.Message, string.Empty);
             }
             finally
             {
@@ -161,10 +150,7 @@ namespace GestoreSolriVikDoc
             
             // Once this point is reached the method returns true whatever was found. The outcome
             // is carried by the text in ErroriValidazione.
-            esito = true;
-
-
-            return esito;
+            return true;
 
         }
 
@@ -277,8 +263,8 @@ namespace GestoreSolriVikDoc
                 // success note pointing to the online checker.
                 if (strRet.Equals(""))
                 {
-                    String regexAgeDDMMYY = "http://sdi.fatturapa.gov.it/SdI2FatturaPAWeb/AccediAlServizioAction.do?pagina=controlla_fattura";
-                    strRet = "Validazione non ha riscontrato problemi \n \n se dopo il reinvio si ha il medesimo problema eseguite la validazione sul sito \n \n " + regexAgeDDMMYY;
+                    String linkControllaFattura = "http://sdi.fatturapa.gov.it/SdI2FatturaPAWeb/AccediAlServizioAction.do?pagina=controlla_fattura";
+                    strRet = "Validazione non ha riscontrato problemi \n \n se dopo il reinvio si ha il medesimo problema eseguite la validazione sul sito \n \n " + linkControllaFattura;
                 }
             }
             catch (Exception exp)

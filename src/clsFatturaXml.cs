@@ -110,7 +110,7 @@ namespace GestoreSolriVikDoc
         /// </summary>
         public static Dictionary<string, DataTable> DettagliFatturaXML(XmlDocument xmlDoc, String Flusso, String id_sdi, String data_sdi, String numero_fattura,String data_fattura)
         {
-            Dictionary<string, DataTable> hash = new Dictionary<string, DataTable>();
+            Dictionary<string, DataTable> dettagli_fattura = new Dictionary<string, DataTable>();
             DataTable CedentePrestatore = CreaCedentePrestatore();
             DataTable RappresentanteFiscale = CreaRappresentanteFiscale();
             DataTable TerzoIntermediarioOSoggettoEmittente = CreaTerzoIntermediarioOSoggettoEmittente();
@@ -141,15 +141,15 @@ namespace GestoreSolriVikDoc
                 }
             }
 
-            hash.Add("CedentePrestatore", CedentePrestatore);
-            hash.Add("RappresentanteFiscale", RappresentanteFiscale);
-            hash.Add("TerzoIntermediarioOSoggettoEmittente", TerzoIntermediarioOSoggettoEmittente);
+            dettagli_fattura.Add("CedentePrestatore", CedentePrestatore);
+            dettagli_fattura.Add("RappresentanteFiscale", RappresentanteFiscale);
+            dettagli_fattura.Add("TerzoIntermediarioOSoggettoEmittente", TerzoIntermediarioOSoggettoEmittente);
 
             // The body tables are added to the same dictionary after the three header tables, so
             // callers find all seven keys.
-            hash = getFatturaElettronicaBody(Flusso, id_sdi, data_sdi, data_fattura, numero_fattura, root, hash);
+            dettagli_fattura = getFatturaElettronicaBody(Flusso, id_sdi, data_sdi, data_fattura, numero_fattura, root, dettagli_fattura);
 
-            return hash;
+            return dettagli_fattura;
         }
 
         
@@ -792,7 +792,7 @@ namespace GestoreSolriVikDoc
 
         #region FatturaElettronicaBody
 
-        public static Dictionary<string, DataTable> getFatturaElettronicaBody(string Flusso, string id_sdi, string data_sdi, string data_fattura, string numero_fattura, XmlElement root, Dictionary<string, DataTable> hash)
+        public static Dictionary<string, DataTable> getFatturaElettronicaBody(string Flusso, string id_sdi, string data_sdi, string data_fattura, string numero_fattura, XmlElement root, Dictionary<string, DataTable> dettagli_fattura)
         {
             DataTable TableDatiGeneraliDocumento = CreaDatiGeneraliDocumento();
             DataTable TableDatiRitenuta = CreaDatiRitenuta();
@@ -904,12 +904,12 @@ namespace GestoreSolriVikDoc
 
             // These keys are added to the dictionary built by DettagliFatturaXML. Calling this
             // twice on the same dictionary throws, because Dictionary.Add rejects duplicate keys.
-            hash.Add("DatiGeneraliDocumento", TableDatiGeneraliDocumento);
-            hash.Add("DatiRitenuta", TableDatiRitenuta);
-            hash.Add("DatiCassaPrevidenziale", TableDatiCassaPrevidenziale);
-            hash.Add("DatiRiepilogo", TableDatiRiepilogo);
+            dettagli_fattura.Add("DatiGeneraliDocumento", TableDatiGeneraliDocumento);
+            dettagli_fattura.Add("DatiRitenuta", TableDatiRitenuta);
+            dettagli_fattura.Add("DatiCassaPrevidenziale", TableDatiCassaPrevidenziale);
+            dettagli_fattura.Add("DatiRiepilogo", TableDatiRiepilogo);
 
-            return hash;
+            return dettagli_fattura;
         }
 
         #region FatturaElettronicaBody.DatiGenerali
@@ -959,34 +959,34 @@ namespace GestoreSolriVikDoc
         /// and the table is returned without the row, so a bad block does not stop the rest of the
         /// invoice.
         /// </summary>
-        private static DataTable getDatiRitenuta(string Flusso, string id_sdi, string data_sdi, string data_fattura, string numero_fattura, string tipo_documento, XmlElement nodeDatiRitenuta, DataTable TableAltriDatiDocumento)
+        private static DataTable getDatiRitenuta(string Flusso, string id_sdi, string data_sdi, string data_fattura, string numero_fattura, string tipo_documento, XmlElement nodeDatiRitenuta, DataTable TableDatiRitenuta)
         {
             try
             {
                 // Resets the fields before reading, so a second DatiRitenuta in the same invoice
                 // does not inherit values from the first.
                 DatiRitenuta_Inizializza();
-                foreach (XmlElement nodeDatiGeneraliDocumento in nodeDatiRitenuta.OfType<XmlElement>())
+                foreach (XmlElement node in nodeDatiRitenuta.OfType<XmlElement>())
                 {
-                    if (nodeDatiGeneraliDocumento.Name.Equals("TipoRitenuta"))
+                    if (node.Name.Equals("TipoRitenuta"))
                     {
-                        TipoRitenuta_DatiRitenuta = nodeDatiGeneraliDocumento.InnerText;
+                        TipoRitenuta_DatiRitenuta = node.InnerText;
                     }
-                    if (nodeDatiGeneraliDocumento.Name.Equals("ImportoRitenuta"))
+                    if (node.Name.Equals("ImportoRitenuta"))
                     {
-                        ImportoRitenuta_DatiRitenuta = nodeDatiGeneraliDocumento.InnerText;
+                        ImportoRitenuta_DatiRitenuta = node.InnerText;
                     }
-                    if (nodeDatiGeneraliDocumento.Name.Equals("AliquotaRitenuta"))
+                    if (node.Name.Equals("AliquotaRitenuta"))
                     {
-                        AliquotaRitenuta_DatiRitenuta = nodeDatiGeneraliDocumento.InnerText;
+                        AliquotaRitenuta_DatiRitenuta = node.InnerText;
                     }
-                    if (nodeDatiGeneraliDocumento.Name.Equals("CausalePagamento"))
+                    if (node.Name.Equals("CausalePagamento"))
                     {
-                        CausalePagamento_DatiRitenuta = nodeDatiGeneraliDocumento.InnerText;
+                        CausalePagamento_DatiRitenuta = node.InnerText;
                     }
                 }
 
-                DataRow dr = TableAltriDatiDocumento.NewRow();
+                DataRow dr = TableDatiRitenuta.NewRow();
                 dr["id_sdi"] = id_sdi;
                 dr["data_sdi"] = data_sdi;
                 dr["data_fattura"] = data_fattura;
@@ -996,7 +996,7 @@ namespace GestoreSolriVikDoc
                 dr["AliquotaRitenuta"] = AliquotaRitenuta_DatiRitenuta;
                 dr["CausalePagamento"] = CausalePagamento_DatiRitenuta;
 
-                TableAltriDatiDocumento.Rows.Add(dr);
+                TableDatiRitenuta.Rows.Add(dr);
 
             }
             catch (Exception ex)
@@ -1008,7 +1008,7 @@ namespace GestoreSolriVikDoc
             finally
             {
             }
-            return TableAltriDatiDocumento;
+            return TableDatiRitenuta;
         }
 
 
@@ -1288,8 +1288,8 @@ namespace GestoreSolriVikDoc
             // The attachment is read and turned into base64 before the invoice is opened. When the
             // conversion gives null or an empty string, the invoice file is left exactly as it
             // was.
-            string s_pathAllegato = clsModulo.ConvertiFileStringaBase64(pathAllegato);
-            if (s_pathAllegato != null && s_pathAllegato != "")
+            string allegatoBase64 = clsModulo.ConvertiFileStringaBase64(pathAllegato);
+            if (allegatoBase64 != null && allegatoBase64 != "")
             {
                 XmlDocument doc = new XmlDocument();
                 // With no resolver, Load does not fetch DTDs or external entities that the invoice
@@ -1305,7 +1305,7 @@ namespace GestoreSolriVikDoc
                         // NomeAttachment equals nomeAllegato. Every Allegati block that passes
                         // this test is written, not just the first.
                         if (node.Name.Equals("Attachment") && node.ParentNode["NomeAttachment"] != null && node.ParentNode["NomeAttachment"].InnerText.Equals(nomeAllegato))
-                            node.InnerText = (s_pathAllegato);
+                            node.InnerText = allegatoBase64;
                     }
                 }
 
@@ -1358,8 +1358,7 @@ namespace GestoreSolriVikDoc
                                             // The body is removed from its own parent rather than
                                             // from root, so this works wherever the body sits
                                             // under the document element.
-                                            XmlNode rootparentNodes = childrenNode.ParentNode;
-                                            rootparentNodes.RemoveChild(childrenNode);
+                                            childrenNode.ParentNode.RemoveChild(childrenNode);
                                         }
                                     }
                                 }
@@ -1375,9 +1374,7 @@ namespace GestoreSolriVikDoc
             // fileBytes.
             MemoryStream ms = new MemoryStream();
             xmlDoc.Save(ms);
-            fileBytes = ms.ToArray();
-
-            return fileBytes;
+            return ms.ToArray();
         }
     }
 }

@@ -21,9 +21,9 @@ namespace GestoreSolriVikDoc
         /// </summary>
         public static string provaRicavoEstensione()
         {
-            string xxxx = "HEBN1000054265500362.411910620640.pdf";
+            string nomeFile = "HEBN1000054265500362.411910620640.pdf";
             
-            string ess = clsModulo.getEstensioneDaNome( xxxx);
+            string estensione = clsModulo.getEstensioneDaNome( nomeFile);
 
             return " ";
         }
@@ -87,7 +87,7 @@ namespace GestoreSolriVikDoc
             // Listed before any removal, so that removing a body does not cut the list short.
             foreach (XmlNode node in root.SelectNodes("//FatturaElettronicaBody").Cast<XmlNode>().ToList())
             {
-                string vv = "";
+                string numero = "";
                 foreach (XmlElement elem in node.OfType<XmlElement>())
                 {
 
@@ -104,8 +104,8 @@ namespace GestoreSolriVikDoc
                                 {
                                     if (elem3.Name.Equals("Numero"))
                                     {
-                                        vv = elem3.InnerText;
-                                        if (!vv.Equals(numero_fattura))
+                                        numero = elem3.InnerText;
+                                        if (!numero.Equals(numero_fattura))
                                         {
                                             XmlNode parentXmlNode = node.ParentNode;
 
@@ -150,56 +150,56 @@ namespace GestoreSolriVikDoc
         public static string testxml()
         {
 
-            string DATA_PROT = "";
-            string PRO_FAT = "";
-            string fornitore_avvoltoio = "";
+            string data_fattura = "";
+            string numero_fattura = "";
+            string mittente_fattura = "";
             string partita_iva_fornitore = "";
             string codice_fiscale_fornitore = "";
-            string anno_lotto = "";
-            string pubb_consip = "";
-            string tipo_fornitura = "";
+            string id_sdi = "";
+            string data_sdi = "";
+            string stato_archiviazione = "";
             string nome_file_portale_fattura = "";
             decimal totale_documento = 0;
             string data_protocollo_fattura = "";
-            string data_sospensione_fattura = "";
-            string data_riattivazione_fattura = "";
-            string data_protocollo_nota_variazione = "";
-            string pro_prog_nota_variazione = "";
+            string numero_protocollo = "";
+            string data_registrazione = "";
+            string numero_registrazione = "";
+            string sezionale = "";
 
 
 
 
-            string ditta = "xxxxxxxxxx";
+            string flusso = "xxxxxxxxxx";
 
 
             Dictionary<string, DataTable> dizionarioDT = new Dictionary<string, DataTable>();
 
 
 
-            // k takes the values 1 and 2, so two rows are inserted, with anno_lotto "1" and then
+            // k takes the values 1 and 2, so two rows are inserted, with id_sdi "1" and then
             // "2".
             for (int k=1;k<3;k++)
             {
 
-                DATA_PROT = "20181218" ;
+                data_fattura = "20181218" ;
 
-                // PRO_FAT is assigned only on the first pass; the second pass reuses the same
+                // numero_fattura is assigned only on the first pass; the second pass reuses the same
                 // invoice number.
                 if(k.Equals(1))
-                    PRO_FAT = "FAT464344_01";
+                    numero_fattura = "FAT464344_01";
 
-                fornitore_avvoltoio = "FORZA ROMA";
+                mittente_fattura = "FORZA ROMA";
                 partita_iva_fornitore = "12345678901";
                 codice_fiscale_fornitore = "TSTTSTXXXXXX";
-                anno_lotto = k.ToString();
-                pubb_consip = "20180101";
-                tipo_fornitura = "DaConservare";
+                id_sdi = k.ToString();
+                data_sdi = "20180101";
+                stato_archiviazione = "DaConservare";
                 nome_file_portale_fattura = "TEST.XML" ;
                 totale_documento = 1000 ;
                 data_protocollo_fattura = "20180101";
-                data_sospensione_fattura = "" ;
-                data_riattivazione_fattura = "20180101";
-                pro_prog_nota_variazione = "" ;
+                numero_protocollo = "" ;
+                data_registrazione = "20180101";
+                sezionale = "" ;
 
 
 
@@ -226,31 +226,31 @@ namespace GestoreSolriVikDoc
 
                     dizionarioDT = clsFatturaXml.DettagliFatturaXML(
                             Exml,
-                            ditta,
-                            anno_lotto,
-                            pubb_consip,
-                            PRO_FAT,
-                            DATA_PROT);
+                            flusso,
+                            id_sdi,
+                            data_sdi,
+                            numero_fattura,
+                            data_fattura);
 
                 }
 
                 clsAS400.Inserisci_FatturaPassiva_TSTPF00F(
-                            ditta,
-                            anno_lotto,
-                            pubb_consip,
-                            DATA_PROT,
-                            PRO_FAT,
-                            fornitore_avvoltoio,
+                            flusso,
+                            id_sdi,
+                            data_sdi,
+                            data_fattura,
+                            numero_fattura,
+                            mittente_fattura,
                         partita_iva_fornitore,
                         codice_fiscale_fornitore,
-                        tipo_fornitura,
+                        stato_archiviazione,
                         nome_file_portale_fattura,
                         totale_documento,
                         data_protocollo_fattura,
-                        data_sospensione_fattura,
-                        data_riattivazione_fattura,
-                        data_protocollo_nota_variazione,
-                        pro_prog_nota_variazione, dizionarioDT);
+                        numero_protocollo,
+                        data_registrazione,
+                        numero_registrazione,
+                        sezionale, dizionarioDT);
 
             }
 
